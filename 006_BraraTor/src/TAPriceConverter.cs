@@ -107,6 +107,16 @@ namespace BraraTor
 			return Module1.priceFromExchangeNumCMECBOT(_priceConverter, price, formatCode);
 		}
 
+		public unsafe int priceFromDisplayString(string displayString)
+		{
+			return Module1.priceFromDisplayString(_priceConverter, displayString);
+		}
+
+		public unsafe string getDisplayString(int price)
+		{
+			return Module1.getDisplayString(_priceConverter, price);
+		}
+
 		public unsafe int getPriceFormatCodeDivisor()
 		{
 			return Module1.getPriceFormatCodeDivisor(_priceConverter, _formatCode);
