@@ -1016,9 +1016,9 @@ namespace Order2 {
 
     /// <summary>Field number for the "cross_order_parameters" field.</summary>
     public const int CrossOrderParametersFieldNumber = 42;
-    private global::CrossOrderParameters crossOrderParameters_;
+    private global::Order2.CrossOrderParameters crossOrderParameters_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public global::CrossOrderParameters CrossOrderParameters {
+    public global::Order2.CrossOrderParameters CrossOrderParameters {
       get { return crossOrderParameters_; }
       set {
         crossOrderParameters_ = value;
@@ -1690,7 +1690,7 @@ namespace Order2 {
       }
       if (other.crossOrderParameters_ != null) {
         if (crossOrderParameters_ == null) {
-          CrossOrderParameters = new global::CrossOrderParameters();
+          CrossOrderParameters = new global::Order2.CrossOrderParameters();
         }
         CrossOrderParameters.MergeFrom(other.CrossOrderParameters);
       }
@@ -1921,7 +1921,7 @@ namespace Order2 {
           }
           case 338: {
             if (crossOrderParameters_ == null) {
-              CrossOrderParameters = new global::CrossOrderParameters();
+              CrossOrderParameters = new global::Order2.CrossOrderParameters();
             }
             input.ReadMessage(CrossOrderParameters);
             break;

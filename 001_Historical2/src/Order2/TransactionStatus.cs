@@ -379,12 +379,12 @@ namespace Order2 {
     /// A Cqg.Decimal sub-message; null means no fill quantity was sent. Merging and parsing combine
     /// into an existing instance rather than replacing it.
     /// </summary>
-    private global::Cqg.Decimal fillQty_;
+    private global::Quarevia.Decimal fillQty_;
     /// <summary>
     /// fill quantity
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Cqg.Decimal FillQty {
+    public global::Quarevia.Decimal FillQty {
       get { return fillQty_; }
       set {
         fillQty_ = value;
@@ -448,19 +448,19 @@ namespace Order2 {
     /// Tag 306 is field 38 with wire type 2 (38 * 8 + 2), which takes two varint bytes on the wire:
     /// 178 and 2.
     /// </summary>
-    private static readonly pb::FieldCodec<global::Order2.Strategy2.StrategyLegFill> _repeated_strategyLegFills_codec
-        = pb::FieldCodec.ForMessage(306, global::Order2.Strategy2.StrategyLegFill.Parser);
-    private readonly pbc::RepeatedField<global::Order2.Strategy2.StrategyLegFill> strategyLegFills_ = new pbc::RepeatedField<global::Order2.Strategy2.StrategyLegFill>();
+    private static readonly pb::FieldCodec<global::Strategy2.StrategyLegFill> _repeated_strategyLegFills_codec
+        = pb::FieldCodec.ForMessage(306, global::Strategy2.StrategyLegFill.Parser);
+    private readonly pbc::RepeatedField<global::Strategy2.StrategyLegFill> strategyLegFills_ = new pbc::RepeatedField<global::Strategy2.StrategyLegFill>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::Order2.Strategy2.StrategyLegFill> StrategyLegFills {
+    public pbc::RepeatedField<global::Strategy2.StrategyLegFill> StrategyLegFills {
       get { return strategyLegFills_; }
     }
 
     /// <summary>Field number for the "synthetic_hang" field.</summary>
     public const int SyntheticHangFieldNumber = 39;
-    private global::Order2.Strategy2.SyntheticHang syntheticHang_;
+    private global::Strategy2.SyntheticHang syntheticHang_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Order2.Strategy2.SyntheticHang SyntheticHang {
+    public global::Strategy2.SyntheticHang SyntheticHang {
       get { return syntheticHang_; }
       set {
         syntheticHang_ = value;
@@ -497,12 +497,12 @@ namespace Order2 {
 
     /// <summary>Field number for the "prev_order_qty" field.</summary>
     public const int PrevOrderQtyFieldNumber = 53;
-    private global::Cqg.Decimal prevOrderQty_;
+    private global::Quarevia.Decimal prevOrderQty_;
     /// <summary>
     /// previuos order quantity
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Cqg.Decimal PrevOrderQty {
+    public global::Quarevia.Decimal PrevOrderQty {
       get { return prevOrderQty_; }
       set {
         prevOrderQty_ = value;
@@ -539,12 +539,12 @@ namespace Order2 {
 
     /// <summary>Field number for the "order_qty" field.</summary>
     public const int OrderQtyFieldNumber = 54;
-    private global::Cqg.Decimal orderQty_;
+    private global::Quarevia.Decimal orderQty_;
     /// <summary>
     /// order quantity
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Cqg.Decimal OrderQty {
+    public global::Quarevia.Decimal OrderQty {
       get { return orderQty_; }
       set {
         orderQty_ = value;
@@ -681,12 +681,12 @@ namespace Order2 {
 
     /// <summary>Field number for the "prev_visible_qty" field.</summary>
     public const int PrevVisibleQtyFieldNumber = 55;
-    private global::Cqg.Decimal prevVisibleQty_;
+    private global::Quarevia.Decimal prevVisibleQty_;
     /// <summary>
     /// previous visible quantity
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Cqg.Decimal PrevVisibleQty {
+    public global::Quarevia.Decimal PrevVisibleQty {
       get { return prevVisibleQty_; }
       set {
         prevVisibleQty_ = value;
@@ -723,12 +723,12 @@ namespace Order2 {
 
     /// <summary>Field number for the "visible_qty" field.</summary>
     public const int VisibleQtyFieldNumber = 56;
-    private global::Cqg.Decimal visibleQty_;
+    private global::Quarevia.Decimal visibleQty_;
     /// <summary>
     /// visible quantity
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Cqg.Decimal VisibleQty {
+    public global::Quarevia.Decimal VisibleQty {
       get { return visibleQty_; }
       set {
         visibleQty_ = value;
@@ -765,12 +765,12 @@ namespace Order2 {
 
     /// <summary>Field number for the "prev_min_visible_qty" field.</summary>
     public const int PrevMinVisibleQtyFieldNumber = 57;
-    private global::Cqg.Decimal prevMinVisibleQty_;
+    private global::Quarevia.Decimal prevMinVisibleQty_;
     /// <summary>
     /// previous minimal visible quantity
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Cqg.Decimal PrevMinVisibleQty {
+    public global::Quarevia.Decimal PrevMinVisibleQty {
       get { return prevMinVisibleQty_; }
       set {
         prevMinVisibleQty_ = value;
@@ -807,12 +807,12 @@ namespace Order2 {
 
     /// <summary>Field number for the "min_visible_qty" field.</summary>
     public const int MinVisibleQtyFieldNumber = 58;
-    private global::Cqg.Decimal minVisibleQty_;
+    private global::Quarevia.Decimal minVisibleQty_;
     /// <summary>
     /// minimal visible quantity
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Cqg.Decimal MinVisibleQty {
+    public global::Quarevia.Decimal MinVisibleQty {
       get { return minVisibleQty_; }
       set {
         minVisibleQty_ = value;
@@ -849,12 +849,12 @@ namespace Order2 {
 
     /// <summary>Field number for the "prev_fill_qty" field.</summary>
     public const int PrevFillQtyFieldNumber = 59;
-    private global::Cqg.Decimal prevFillQty_;
+    private global::Quarevia.Decimal prevFillQty_;
     /// <summary>
     /// previous fill quantity
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Cqg.Decimal PrevFillQty {
+    public global::Quarevia.Decimal PrevFillQty {
       get { return prevFillQty_; }
       set {
         prevFillQty_ = value;
@@ -2478,7 +2478,7 @@ namespace Order2 {
       }
       if (other.fillQty_ != null) {
         if (fillQty_ == null) {
-          FillQty = new global::Cqg.Decimal();
+          FillQty = new global::Quarevia.Decimal();
         }
         FillQty.MergeFrom(other.FillQty);
       }
@@ -2490,7 +2490,7 @@ namespace Order2 {
       strategyLegFills_.Add(other.strategyLegFills_);
       if (other.syntheticHang_ != null) {
         if (syntheticHang_ == null) {
-          SyntheticHang = new global::Order2.Strategy2.SyntheticHang();
+          SyntheticHang = new global::Strategy2.SyntheticHang();
         }
         SyntheticHang.MergeFrom(other.SyntheticHang);
       }
@@ -2499,7 +2499,7 @@ namespace Order2 {
       }
       if (other.prevOrderQty_ != null) {
         if (prevOrderQty_ == null) {
-          PrevOrderQty = new global::Cqg.Decimal();
+          PrevOrderQty = new global::Quarevia.Decimal();
         }
         PrevOrderQty.MergeFrom(other.PrevOrderQty);
       }
@@ -2508,7 +2508,7 @@ namespace Order2 {
       }
       if (other.orderQty_ != null) {
         if (orderQty_ == null) {
-          OrderQty = new global::Cqg.Decimal();
+          OrderQty = new global::Quarevia.Decimal();
         }
         OrderQty.MergeFrom(other.OrderQty);
       }
@@ -2529,7 +2529,7 @@ namespace Order2 {
       }
       if (other.prevVisibleQty_ != null) {
         if (prevVisibleQty_ == null) {
-          PrevVisibleQty = new global::Cqg.Decimal();
+          PrevVisibleQty = new global::Quarevia.Decimal();
         }
         PrevVisibleQty.MergeFrom(other.PrevVisibleQty);
       }
@@ -2538,7 +2538,7 @@ namespace Order2 {
       }
       if (other.visibleQty_ != null) {
         if (visibleQty_ == null) {
-          VisibleQty = new global::Cqg.Decimal();
+          VisibleQty = new global::Quarevia.Decimal();
         }
         VisibleQty.MergeFrom(other.VisibleQty);
       }
@@ -2547,7 +2547,7 @@ namespace Order2 {
       }
       if (other.prevMinVisibleQty_ != null) {
         if (prevMinVisibleQty_ == null) {
-          PrevMinVisibleQty = new global::Cqg.Decimal();
+          PrevMinVisibleQty = new global::Quarevia.Decimal();
         }
         PrevMinVisibleQty.MergeFrom(other.PrevMinVisibleQty);
       }
@@ -2556,7 +2556,7 @@ namespace Order2 {
       }
       if (other.minVisibleQty_ != null) {
         if (minVisibleQty_ == null) {
-          MinVisibleQty = new global::Cqg.Decimal();
+          MinVisibleQty = new global::Quarevia.Decimal();
         }
         MinVisibleQty.MergeFrom(other.MinVisibleQty);
       }
@@ -2565,7 +2565,7 @@ namespace Order2 {
       }
       if (other.prevFillQty_ != null) {
         if (prevFillQty_ == null) {
-          PrevFillQty = new global::Cqg.Decimal();
+          PrevFillQty = new global::Quarevia.Decimal();
         }
         PrevFillQty.MergeFrom(other.PrevFillQty);
       }
@@ -2877,7 +2877,7 @@ namespace Order2 {
             // If this field already appeared earlier in the stream, the later occurrence merges
             // into the existing instance instead of replacing it.
             if (syntheticHang_ == null) {
-              SyntheticHang = new global::Order2.Strategy2.SyntheticHang();
+              SyntheticHang = new global::Strategy2.SyntheticHang();
             }
             input.ReadMessage(SyntheticHang);
             break;
@@ -2933,56 +2933,56 @@ namespace Order2 {
           }
           case 418: {
             if (fillQty_ == null) {
-              FillQty = new global::Cqg.Decimal();
+              FillQty = new global::Quarevia.Decimal();
             }
             input.ReadMessage(FillQty);
             break;
           }
           case 426: {
             if (prevOrderQty_ == null) {
-              PrevOrderQty = new global::Cqg.Decimal();
+              PrevOrderQty = new global::Quarevia.Decimal();
             }
             input.ReadMessage(PrevOrderQty);
             break;
           }
           case 434: {
             if (orderQty_ == null) {
-              OrderQty = new global::Cqg.Decimal();
+              OrderQty = new global::Quarevia.Decimal();
             }
             input.ReadMessage(OrderQty);
             break;
           }
           case 442: {
             if (prevVisibleQty_ == null) {
-              PrevVisibleQty = new global::Cqg.Decimal();
+              PrevVisibleQty = new global::Quarevia.Decimal();
             }
             input.ReadMessage(PrevVisibleQty);
             break;
           }
           case 450: {
             if (visibleQty_ == null) {
-              VisibleQty = new global::Cqg.Decimal();
+              VisibleQty = new global::Quarevia.Decimal();
             }
             input.ReadMessage(VisibleQty);
             break;
           }
           case 458: {
             if (prevMinVisibleQty_ == null) {
-              PrevMinVisibleQty = new global::Cqg.Decimal();
+              PrevMinVisibleQty = new global::Quarevia.Decimal();
             }
             input.ReadMessage(PrevMinVisibleQty);
             break;
           }
           case 466: {
             if (minVisibleQty_ == null) {
-              MinVisibleQty = new global::Cqg.Decimal();
+              MinVisibleQty = new global::Quarevia.Decimal();
             }
             input.ReadMessage(MinVisibleQty);
             break;
           }
           case 474: {
             if (prevFillQty_ == null) {
-              PrevFillQty = new global::Cqg.Decimal();
+              PrevFillQty = new global::Quarevia.Decimal();
             }
             input.ReadMessage(PrevFillQty);
             break;

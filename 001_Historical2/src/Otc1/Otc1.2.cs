@@ -127,9 +127,9 @@ namespace Otc1 {
 
     /// <summary>Field number for the "size_in_first_item_units" field.</summary>
     public const int SizeInFirstItemUnitsFieldNumber = 5;
-    private global::Cqg.Decimal sizeInFirstItemUnits_;
+    private global::Quarevia.Decimal sizeInFirstItemUnits_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Cqg.Decimal SizeInFirstItemUnits {
+    public global::Quarevia.Decimal SizeInFirstItemUnits {
       get { return sizeInFirstItemUnits_; }
       set {
         sizeInFirstItemUnits_ = value;
@@ -149,9 +149,9 @@ namespace Otc1 {
 
     /// <summary>Field number for the "size_in_second_item_units" field.</summary>
     public const int SizeInSecondItemUnitsFieldNumber = 7;
-    private global::Cqg.Decimal sizeInSecondItemUnits_;
+    private global::Quarevia.Decimal sizeInSecondItemUnits_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Cqg.Decimal SizeInSecondItemUnits {
+    public global::Quarevia.Decimal SizeInSecondItemUnits {
       get { return sizeInSecondItemUnits_; }
       set {
         sizeInSecondItemUnits_ = value;
@@ -338,7 +338,7 @@ namespace Otc1 {
       }
       if (other.sizeInFirstItemUnits_ != null) {
         if (sizeInFirstItemUnits_ == null) {
-          SizeInFirstItemUnits = new global::Cqg.Decimal();
+          SizeInFirstItemUnits = new global::Quarevia.Decimal();
         }
         SizeInFirstItemUnits.MergeFrom(other.SizeInFirstItemUnits);
       }
@@ -350,7 +350,7 @@ namespace Otc1 {
       }
       if (other.sizeInSecondItemUnits_ != null) {
         if (sizeInSecondItemUnits_ == null) {
-          SizeInSecondItemUnits = new global::Cqg.Decimal();
+          SizeInSecondItemUnits = new global::Quarevia.Decimal();
         }
         SizeInSecondItemUnits.MergeFrom(other.SizeInSecondItemUnits);
       }
@@ -403,7 +403,7 @@ namespace Otc1 {
           }
           case 42: {
             if (sizeInFirstItemUnits_ == null) {
-              SizeInFirstItemUnits = new global::Cqg.Decimal();
+              SizeInFirstItemUnits = new global::Quarevia.Decimal();
             }
             input.ReadMessage(SizeInFirstItemUnits);
             break;
@@ -417,7 +417,7 @@ namespace Otc1 {
           }
           case 58: {
             if (sizeInSecondItemUnits_ == null) {
-              SizeInSecondItemUnits = new global::Cqg.Decimal();
+              SizeInSecondItemUnits = new global::Quarevia.Decimal();
             }
             input.ReadMessage(SizeInSecondItemUnits);
             break;
@@ -520,9 +520,9 @@ namespace Otc1 {
 
     /// <summary>Field number for the "hedge_balance_offset" field.</summary>
     public const int HedgeBalanceOffsetFieldNumber = 3;
-    private global::Cqg.Decimal hedgeBalanceOffset_;
+    private global::Quarevia.Decimal hedgeBalanceOffset_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Cqg.Decimal HedgeBalanceOffset {
+    public global::Quarevia.Decimal HedgeBalanceOffset {
       get { return hedgeBalanceOffset_; }
       set {
         hedgeBalanceOffset_ = value;
@@ -733,7 +733,7 @@ namespace Otc1 {
       }
       if (other.hedgeBalanceOffset_ != null) {
         if (hedgeBalanceOffset_ == null) {
-          HedgeBalanceOffset = new global::Cqg.Decimal();
+          HedgeBalanceOffset = new global::Quarevia.Decimal();
         }
         HedgeBalanceOffset.MergeFrom(other.HedgeBalanceOffset);
       }
@@ -774,7 +774,7 @@ namespace Otc1 {
           }
           case 26: {
             if (hedgeBalanceOffset_ == null) {
-              HedgeBalanceOffset = new global::Cqg.Decimal();
+              HedgeBalanceOffset = new global::Quarevia.Decimal();
             }
             input.ReadMessage(HedgeBalanceOffset);
             break;

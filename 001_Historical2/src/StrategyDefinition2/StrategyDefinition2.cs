@@ -58,7 +58,7 @@ namespace StrategyDefinition2 {
       // StrategyDefinition reads MessageTypes[0] and ExchangeStrategy reads MessageTypes[1]. Each
       // property-name list must follow the field order of its message.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Cqg.DecimalReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Quarevia.DecimalReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::StrategyDefinition2.StrategyDefinition), global::StrategyDefinition2.StrategyDefinition.Parser, new[]{ "Aggregation", "ExchangeStrategy", "NativeSpread", "TickSize", "PriceOffset", "RoundLegMode", "NodeIndex", "NodeDefinitions", "UserDescription" }, null, new[]{ typeof(global::StrategyDefinition2.StrategyDefinition.Types.RoundLegMode) }, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::StrategyDefinition2.ExchangeStrategy), global::StrategyDefinition2.ExchangeStrategy.Parser, new[]{ "RequestedCqgType" }, null, null, null, null),

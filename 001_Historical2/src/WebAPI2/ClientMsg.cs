@@ -24,27 +24,27 @@ namespace WebAPI2 {
     /// nothing.
     /// </summary>
     public const int LogonFieldNumber = 100;
-    private global::WebAPI2.UserSession2.Logon logon_;
+    private global::UserSession2.Logon logon_;
     public const int RestoreOrJoinSessionFieldNumber = 101;
-    private global::WebAPI2.UserSession2.RestoreOrJoinSession restoreOrJoinSession_;
+    private global::UserSession2.RestoreOrJoinSession restoreOrJoinSession_;
     public const int LogoffFieldNumber = 102;
-    private global::WebAPI2.UserSession2.Logoff logoff_;
+    private global::UserSession2.Logoff logoff_;
     public const int PasswordChangeFieldNumber = 103;
-    private global::WebAPI2.UserSession2.PasswordChange passwordChange_;
+    private global::UserSession2.PasswordChange passwordChange_;
     public const int ObtainDemoCredentialsFieldNumber = 104;
-    private global::WebAPI2.UserSession2.ObtainDemoCredentials obtainDemoCredentials_;
+    private global::UserSession2.ObtainDemoCredentials obtainDemoCredentials_;
     public const int UserSessionStateRequestFieldNumber = 105;
-    private global::WebAPI2.UserSession2.UserSessionStateRequest userSessionStateRequest_;
+    private global::UserSession2.UserSessionStateRequest userSessionStateRequest_;
     public const int PingFieldNumber = 107;
-    private global::WebAPI2.UserSession2.Ping ping_;
+    private global::UserSession2.Ping ping_;
     public const int PongFieldNumber = 108;
-    private global::WebAPI2.UserSession2.Pong pong_;
+    private global::UserSession2.Pong pong_;
     public const int LogonRoutineClientFieldNumber = 109;
-    private global::WebAPI2.UserSession2.LogonRoutineClient logonRoutineClient_;
+    private global::UserSession2.LogonRoutineClient logonRoutineClient_;
     public const int PasswordChangeRoutineClientFieldNumber = 110;
-    private global::WebAPI2.UserSession2.PasswordChangeRoutineClient passwordChangeRoutineClient_;
+    private global::UserSession2.PasswordChangeRoutineClient passwordChangeRoutineClient_;
     public const int SetCollapsingLevelRequestFieldNumber = 111;
-    private global::WebAPI2.UserSession2.SetCollapsingLevelRequest setCollapsingLevelRequest_;
+    private global::UserSession2.SetCollapsingLevelRequest setCollapsingLevelRequest_;
     public const int InformationRequestsFieldNumber = 1;
     /// <summary>
     /// The codec tag is the field number × 8 + 2. For example field 1 gives 10 and field 14 gives
@@ -55,102 +55,102 @@ namespace WebAPI2 {
     private readonly pbc::RepeatedField<global::WebAPI2.InformationRequest> informationRequests_ = new pbc::RepeatedField<global::WebAPI2.InformationRequest>();
 
     public const int TradeSubscriptionsFieldNumber = 2;
-    private static readonly pb::FieldCodec<global::WebAPI2.TradeRouting2.TradeSubscription> _repeated_tradeSubscriptions_codec
-        = pb::FieldCodec.ForMessage(18, global::WebAPI2.TradeRouting2.TradeSubscription.Parser);
-    private readonly pbc::RepeatedField<global::WebAPI2.TradeRouting2.TradeSubscription> tradeSubscriptions_ = new pbc::RepeatedField<global::WebAPI2.TradeRouting2.TradeSubscription>();
+    private static readonly pb::FieldCodec<global::TradeRouting2.TradeSubscription> _repeated_tradeSubscriptions_codec
+        = pb::FieldCodec.ForMessage(18, global::TradeRouting2.TradeSubscription.Parser);
+    private readonly pbc::RepeatedField<global::TradeRouting2.TradeSubscription> tradeSubscriptions_ = new pbc::RepeatedField<global::TradeRouting2.TradeSubscription>();
 
     public const int OrderRequestsFieldNumber = 3;
-    private static readonly pb::FieldCodec<global::WebAPI2.Order2.OrderRequest> _repeated_orderRequests_codec
-        = pb::FieldCodec.ForMessage(26, global::WebAPI2.Order2.OrderRequest.Parser);
-    private readonly pbc::RepeatedField<global::WebAPI2.Order2.OrderRequest> orderRequests_ = new pbc::RepeatedField<global::WebAPI2.Order2.OrderRequest>();
+    private static readonly pb::FieldCodec<global::Order2.OrderRequest> _repeated_orderRequests_codec
+        = pb::FieldCodec.ForMessage(26, global::Order2.OrderRequest.Parser);
+    private readonly pbc::RepeatedField<global::Order2.OrderRequest> orderRequests_ = new pbc::RepeatedField<global::Order2.OrderRequest>();
 
     public const int MarketDataSubscriptionsFieldNumber = 4;
-    private static readonly pb::FieldCodec<global::WebAPI2.MarketData2.MarketDataSubscription> _repeated_marketDataSubscriptions_codec
-        = pb::FieldCodec.ForMessage(34, global::WebAPI2.MarketData2.MarketDataSubscription.Parser);
-    private readonly pbc::RepeatedField<global::WebAPI2.MarketData2.MarketDataSubscription> marketDataSubscriptions_ = new pbc::RepeatedField<global::WebAPI2.MarketData2.MarketDataSubscription>();
+    private static readonly pb::FieldCodec<global::MarketData2.MarketDataSubscription> _repeated_marketDataSubscriptions_codec
+        = pb::FieldCodec.ForMessage(34, global::MarketData2.MarketDataSubscription.Parser);
+    private readonly pbc::RepeatedField<global::MarketData2.MarketDataSubscription> marketDataSubscriptions_ = new pbc::RepeatedField<global::MarketData2.MarketDataSubscription>();
 
     public const int TimeAndSalesRequestsFieldNumber = 7;
-    private static readonly pb::FieldCodec<global::WebAPI2.Historical2.TimeAndSalesRequest> _repeated_timeAndSalesRequests_codec
-        = pb::FieldCodec.ForMessage(58, global::WebAPI2.Historical2.TimeAndSalesRequest.Parser);
-    private readonly pbc::RepeatedField<global::WebAPI2.Historical2.TimeAndSalesRequest> timeAndSalesRequests_ = new pbc::RepeatedField<global::WebAPI2.Historical2.TimeAndSalesRequest>();
+    private static readonly pb::FieldCodec<global::Historical2.TimeAndSalesRequest> _repeated_timeAndSalesRequests_codec
+        = pb::FieldCodec.ForMessage(58, global::Historical2.TimeAndSalesRequest.Parser);
+    private readonly pbc::RepeatedField<global::Historical2.TimeAndSalesRequest> timeAndSalesRequests_ = new pbc::RepeatedField<global::Historical2.TimeAndSalesRequest>();
 
     public const int TimeBarRequestsFieldNumber = 8;
-    private static readonly pb::FieldCodec<global::WebAPI2.Historical2.TimeBarRequest> _repeated_timeBarRequests_codec
-        = pb::FieldCodec.ForMessage(66, global::WebAPI2.Historical2.TimeBarRequest.Parser);
-    private readonly pbc::RepeatedField<global::WebAPI2.Historical2.TimeBarRequest> timeBarRequests_ = new pbc::RepeatedField<global::WebAPI2.Historical2.TimeBarRequest>();
+    private static readonly pb::FieldCodec<global::Historical2.TimeBarRequest> _repeated_timeBarRequests_codec
+        = pb::FieldCodec.ForMessage(66, global::Historical2.TimeBarRequest.Parser);
+    private readonly pbc::RepeatedField<global::Historical2.TimeBarRequest> timeBarRequests_ = new pbc::RepeatedField<global::Historical2.TimeBarRequest>();
 
     public const int VolumeProfileRequestsFieldNumber = 9;
-    private static readonly pb::FieldCodec<global::WebAPI2.Historical2.VolumeProfileRequest> _repeated_volumeProfileRequests_codec
-        = pb::FieldCodec.ForMessage(74, global::WebAPI2.Historical2.VolumeProfileRequest.Parser);
-    private readonly pbc::RepeatedField<global::WebAPI2.Historical2.VolumeProfileRequest> volumeProfileRequests_ = new pbc::RepeatedField<global::WebAPI2.Historical2.VolumeProfileRequest>();
+    private static readonly pb::FieldCodec<global::Historical2.VolumeProfileRequest> _repeated_volumeProfileRequests_codec
+        = pb::FieldCodec.ForMessage(74, global::Historical2.VolumeProfileRequest.Parser);
+    private readonly pbc::RepeatedField<global::Historical2.VolumeProfileRequest> volumeProfileRequests_ = new pbc::RepeatedField<global::Historical2.VolumeProfileRequest>();
 
     public const int NonTimedBarRequestsFieldNumber = 14;
-    private static readonly pb::FieldCodec<global::WebAPI2.Historical2.NonTimedBarRequest> _repeated_nonTimedBarRequests_codec
-        = pb::FieldCodec.ForMessage(114, global::WebAPI2.Historical2.NonTimedBarRequest.Parser);
-    private readonly pbc::RepeatedField<global::WebAPI2.Historical2.NonTimedBarRequest> nonTimedBarRequests_ = new pbc::RepeatedField<global::WebAPI2.Historical2.NonTimedBarRequest>();
+    private static readonly pb::FieldCodec<global::Historical2.NonTimedBarRequest> _repeated_nonTimedBarRequests_codec
+        = pb::FieldCodec.ForMessage(114, global::Historical2.NonTimedBarRequest.Parser);
+    private readonly pbc::RepeatedField<global::Historical2.NonTimedBarRequest> nonTimedBarRequests_ = new pbc::RepeatedField<global::Historical2.NonTimedBarRequest>();
 
     public const int RuleRequestsFieldNumber = 10;
-    private static readonly pb::FieldCodec<global::WebAPI2.Rules1.RuleRequest> _repeated_ruleRequests_codec
-        = pb::FieldCodec.ForMessage(82, global::WebAPI2.Rules1.RuleRequest.Parser);
-    private readonly pbc::RepeatedField<global::WebAPI2.Rules1.RuleRequest> ruleRequests_ = new pbc::RepeatedField<global::WebAPI2.Rules1.RuleRequest>();
+    private static readonly pb::FieldCodec<global::Rules1.RuleRequest> _repeated_ruleRequests_codec
+        = pb::FieldCodec.ForMessage(82, global::Rules1.RuleRequest.Parser);
+    private readonly pbc::RepeatedField<global::Rules1.RuleRequest> ruleRequests_ = new pbc::RepeatedField<global::Rules1.RuleRequest>();
 
     public const int AccountLogonRequestsFieldNumber = 11;
-    private static readonly pb::FieldCodec<global::WebAPI2.AccountAuthorization2.AccountLogon> _repeated_accountLogonRequests_codec
-        = pb::FieldCodec.ForMessage(90, global::WebAPI2.AccountAuthorization2.AccountLogon.Parser);
-    private readonly pbc::RepeatedField<global::WebAPI2.AccountAuthorization2.AccountLogon> accountLogonRequests_ = new pbc::RepeatedField<global::WebAPI2.AccountAuthorization2.AccountLogon>();
+    private static readonly pb::FieldCodec<global::AccountAuthorization2.AccountLogon> _repeated_accountLogonRequests_codec
+        = pb::FieldCodec.ForMessage(90, global::AccountAuthorization2.AccountLogon.Parser);
+    private readonly pbc::RepeatedField<global::AccountAuthorization2.AccountLogon> accountLogonRequests_ = new pbc::RepeatedField<global::AccountAuthorization2.AccountLogon>();
 
     public const int AccountPasswordChangeRequestsFieldNumber = 12;
-    private static readonly pb::FieldCodec<global::WebAPI2.AccountAuthorization2.AccountPasswordChange> _repeated_accountPasswordChangeRequests_codec
-        = pb::FieldCodec.ForMessage(98, global::WebAPI2.AccountAuthorization2.AccountPasswordChange.Parser);
-    private readonly pbc::RepeatedField<global::WebAPI2.AccountAuthorization2.AccountPasswordChange> accountPasswordChangeRequests_ = new pbc::RepeatedField<global::WebAPI2.AccountAuthorization2.AccountPasswordChange>();
+    private static readonly pb::FieldCodec<global::AccountAuthorization2.AccountPasswordChange> _repeated_accountPasswordChangeRequests_codec
+        = pb::FieldCodec.ForMessage(98, global::AccountAuthorization2.AccountPasswordChange.Parser);
+    private readonly pbc::RepeatedField<global::AccountAuthorization2.AccountPasswordChange> accountPasswordChangeRequests_ = new pbc::RepeatedField<global::AccountAuthorization2.AccountPasswordChange>();
 
     public const int AccountLogoffRequestsFieldNumber = 13;
-    private static readonly pb::FieldCodec<global::WebAPI2.AccountAuthorization2.AccountLogoff> _repeated_accountLogoffRequests_codec
-        = pb::FieldCodec.ForMessage(106, global::WebAPI2.AccountAuthorization2.AccountLogoff.Parser);
-    private readonly pbc::RepeatedField<global::WebAPI2.AccountAuthorization2.AccountLogoff> accountLogoffRequests_ = new pbc::RepeatedField<global::WebAPI2.AccountAuthorization2.AccountLogoff>();
+    private static readonly pb::FieldCodec<global::AccountAuthorization2.AccountLogoff> _repeated_accountLogoffRequests_codec
+        = pb::FieldCodec.ForMessage(106, global::AccountAuthorization2.AccountLogoff.Parser);
+    private readonly pbc::RepeatedField<global::AccountAuthorization2.AccountLogoff> accountLogoffRequests_ = new pbc::RepeatedField<global::AccountAuthorization2.AccountLogoff>();
 
     public const int AccountLogonRoutinesClientFieldNumber = 19;
     /// <summary>
     /// Tags from 128 upward, such as 154 here, take two varint bytes. The codec accounts for this
     /// per element when it computes sizes.
     /// </summary>
-    private static readonly pb::FieldCodec<global::WebAPI2.AccountAuthorization2.AccountLogonRoutineClient> _repeated_accountLogonRoutinesClient_codec
-        = pb::FieldCodec.ForMessage(154, global::WebAPI2.AccountAuthorization2.AccountLogonRoutineClient.Parser);
-    private readonly pbc::RepeatedField<global::WebAPI2.AccountAuthorization2.AccountLogonRoutineClient> accountLogonRoutinesClient_ = new pbc::RepeatedField<global::WebAPI2.AccountAuthorization2.AccountLogonRoutineClient>();
+    private static readonly pb::FieldCodec<global::AccountAuthorization2.AccountLogonRoutineClient> _repeated_accountLogonRoutinesClient_codec
+        = pb::FieldCodec.ForMessage(154, global::AccountAuthorization2.AccountLogonRoutineClient.Parser);
+    private readonly pbc::RepeatedField<global::AccountAuthorization2.AccountLogonRoutineClient> accountLogonRoutinesClient_ = new pbc::RepeatedField<global::AccountAuthorization2.AccountLogonRoutineClient>();
 
     public const int AccountPasswordChangeRoutinesClientFieldNumber = 20;
-    private static readonly pb::FieldCodec<global::WebAPI2.AccountAuthorization2.AccountPasswordChangeRoutineClient> _repeated_accountPasswordChangeRoutinesClient_codec
-        = pb::FieldCodec.ForMessage(162, global::WebAPI2.AccountAuthorization2.AccountPasswordChangeRoutineClient.Parser);
-    private readonly pbc::RepeatedField<global::WebAPI2.AccountAuthorization2.AccountPasswordChangeRoutineClient> accountPasswordChangeRoutinesClient_ = new pbc::RepeatedField<global::WebAPI2.AccountAuthorization2.AccountPasswordChangeRoutineClient>();
+    private static readonly pb::FieldCodec<global::AccountAuthorization2.AccountPasswordChangeRoutineClient> _repeated_accountPasswordChangeRoutinesClient_codec
+        = pb::FieldCodec.ForMessage(162, global::AccountAuthorization2.AccountPasswordChangeRoutineClient.Parser);
+    private readonly pbc::RepeatedField<global::AccountAuthorization2.AccountPasswordChangeRoutineClient> accountPasswordChangeRoutinesClient_ = new pbc::RepeatedField<global::AccountAuthorization2.AccountPasswordChangeRoutineClient>();
 
     public const int MetadataAdminRequestsFieldNumber = 15;
-    private static readonly pb::FieldCodec<global::WebAPI2.MetadataAdmin2.MetadataAdminRequest> _repeated_metadataAdminRequests_codec
-        = pb::FieldCodec.ForMessage(122, global::WebAPI2.MetadataAdmin2.MetadataAdminRequest.Parser);
-    private readonly pbc::RepeatedField<global::WebAPI2.MetadataAdmin2.MetadataAdminRequest> metadataAdminRequests_ = new pbc::RepeatedField<global::WebAPI2.MetadataAdmin2.MetadataAdminRequest>();
+    private static readonly pb::FieldCodec<global::MetadataAdmin2.MetadataAdminRequest> _repeated_metadataAdminRequests_codec
+        = pb::FieldCodec.ForMessage(122, global::MetadataAdmin2.MetadataAdminRequest.Parser);
+    private readonly pbc::RepeatedField<global::MetadataAdmin2.MetadataAdminRequest> metadataAdminRequests_ = new pbc::RepeatedField<global::MetadataAdmin2.MetadataAdminRequest>();
 
     public const int OtcRequestsFieldNumber = 16;
-    private static readonly pb::FieldCodec<global::WebAPI2.Otc1.OtcRequest> _repeated_otcRequests_codec
-        = pb::FieldCodec.ForMessage(130, global::WebAPI2.Otc1.OtcRequest.Parser);
-    private readonly pbc::RepeatedField<global::WebAPI2.Otc1.OtcRequest> otcRequests_ = new pbc::RepeatedField<global::WebAPI2.Otc1.OtcRequest>();
+    private static readonly pb::FieldCodec<global::Otc1.OtcRequest> _repeated_otcRequests_codec
+        = pb::FieldCodec.ForMessage(130, global::Otc1.OtcRequest.Parser);
+    private readonly pbc::RepeatedField<global::Otc1.OtcRequest> otcRequests_ = new pbc::RepeatedField<global::Otc1.OtcRequest>();
 
     public const int RfqRequestsFieldNumber = 17;
-    private static readonly pb::FieldCodec<global::WebAPI2.MarketData2.RFQRequest> _repeated_rfqRequests_codec
-        = pb::FieldCodec.ForMessage(138, global::WebAPI2.MarketData2.RFQRequest.Parser);
-    private readonly pbc::RepeatedField<global::WebAPI2.MarketData2.RFQRequest> rfqRequests_ = new pbc::RepeatedField<global::WebAPI2.MarketData2.RFQRequest>();
+    private static readonly pb::FieldCodec<global::MarketData2.RFQRequest> _repeated_rfqRequests_codec
+        = pb::FieldCodec.ForMessage(138, global::MarketData2.RFQRequest.Parser);
+    private readonly pbc::RepeatedField<global::MarketData2.RFQRequest> rfqRequests_ = new pbc::RepeatedField<global::MarketData2.RFQRequest>();
 
     public const int OptionCalculationRequestsFieldNumber = 18;
-    private static readonly pb::FieldCodec<global::WebAPI2.MarketData2.OptionCalculationRequest> _repeated_optionCalculationRequests_codec
-        = pb::FieldCodec.ForMessage(146, global::WebAPI2.MarketData2.OptionCalculationRequest.Parser);
-    private readonly pbc::RepeatedField<global::WebAPI2.MarketData2.OptionCalculationRequest> optionCalculationRequests_ = new pbc::RepeatedField<global::WebAPI2.MarketData2.OptionCalculationRequest>();
+    private static readonly pb::FieldCodec<global::MarketData2.OptionCalculationRequest> _repeated_optionCalculationRequests_codec
+        = pb::FieldCodec.ForMessage(146, global::MarketData2.OptionCalculationRequest.Parser);
+    private readonly pbc::RepeatedField<global::MarketData2.OptionCalculationRequest> optionCalculationRequests_ = new pbc::RepeatedField<global::MarketData2.OptionCalculationRequest>();
 
     public const int RfqSubscriptionRequestsFieldNumber = 200;
     /// <summary>
     /// Field 200 gives tag 1602, which is written as the bytes 194, 12. It is the only field
     /// numbered above 111, so WriteTo emits it last among the declared fields.
     /// </summary>
-    private static readonly pb::FieldCodec<global::WebAPI2.MarketData2.RFQSubscriptionRequest> _repeated_rfqSubscriptionRequests_codec
-        = pb::FieldCodec.ForMessage(1602, global::WebAPI2.MarketData2.RFQSubscriptionRequest.Parser);
-    private readonly pbc::RepeatedField<global::WebAPI2.MarketData2.RFQSubscriptionRequest> rfqSubscriptionRequests_ = new pbc::RepeatedField<global::WebAPI2.MarketData2.RFQSubscriptionRequest>();
+    private static readonly pb::FieldCodec<global::MarketData2.RFQSubscriptionRequest> _repeated_rfqSubscriptionRequests_codec
+        = pb::FieldCodec.ForMessage(1602, global::MarketData2.RFQSubscriptionRequest.Parser);
+    private readonly pbc::RepeatedField<global::MarketData2.RFQSubscriptionRequest> rfqSubscriptionRequests_ = new pbc::RepeatedField<global::MarketData2.RFQSubscriptionRequest>();
 
     /// <summary>
     /// The parser builds each result from a fresh, empty instance made by this factory.
@@ -237,7 +237,7 @@ namespace WebAPI2 {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.UserSession2.Logon Logon {
+    public global::UserSession2.Logon Logon {
       get { return logon_; }
       // The value is stored as given, not copied. Later changes to the passed object show up in
       // this message, and assigning null unsets the field so it is no longer written.
@@ -247,7 +247,7 @@ namespace WebAPI2 {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.UserSession2.RestoreOrJoinSession RestoreOrJoinSession {
+    public global::UserSession2.RestoreOrJoinSession RestoreOrJoinSession {
       get { return restoreOrJoinSession_; }
       set {
         restoreOrJoinSession_ = value;
@@ -255,7 +255,7 @@ namespace WebAPI2 {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.UserSession2.Logoff Logoff {
+    public global::UserSession2.Logoff Logoff {
       get { return logoff_; }
       set {
         logoff_ = value;
@@ -263,7 +263,7 @@ namespace WebAPI2 {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.UserSession2.PasswordChange PasswordChange {
+    public global::UserSession2.PasswordChange PasswordChange {
       get { return passwordChange_; }
       set {
         passwordChange_ = value;
@@ -271,14 +271,14 @@ namespace WebAPI2 {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.UserSession2.ObtainDemoCredentials ObtainDemoCredentials {
+    public global::UserSession2.ObtainDemoCredentials ObtainDemoCredentials {
       get { return obtainDemoCredentials_; }
       set {
         obtainDemoCredentials_ = value;
       }
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.UserSession2.UserSessionStateRequest UserSessionStateRequest {
+    public global::UserSession2.UserSessionStateRequest UserSessionStateRequest {
       get { return userSessionStateRequest_; }
       set {
         userSessionStateRequest_ = value;
@@ -286,7 +286,7 @@ namespace WebAPI2 {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.UserSession2.Ping Ping {
+    public global::UserSession2.Ping Ping {
       get { return ping_; }
       set {
         ping_ = value;
@@ -294,7 +294,7 @@ namespace WebAPI2 {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.UserSession2.Pong Pong {
+    public global::UserSession2.Pong Pong {
       get { return pong_; }
       set {
         pong_ = value;
@@ -302,7 +302,7 @@ namespace WebAPI2 {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.UserSession2.LogonRoutineClient LogonRoutineClient {
+    public global::UserSession2.LogonRoutineClient LogonRoutineClient {
       get { return logonRoutineClient_; }
       set {
         logonRoutineClient_ = value;
@@ -310,7 +310,7 @@ namespace WebAPI2 {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.UserSession2.PasswordChangeRoutineClient PasswordChangeRoutineClient {
+    public global::UserSession2.PasswordChangeRoutineClient PasswordChangeRoutineClient {
       get { return passwordChangeRoutineClient_; }
       set {
         passwordChangeRoutineClient_ = value;
@@ -318,7 +318,7 @@ namespace WebAPI2 {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.UserSession2.SetCollapsingLevelRequest SetCollapsingLevelRequest {
+    public global::UserSession2.SetCollapsingLevelRequest SetCollapsingLevelRequest {
       get { return setCollapsingLevelRequest_; }
       set {
         setCollapsingLevelRequest_ = value;
@@ -335,42 +335,42 @@ namespace WebAPI2 {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::WebAPI2.TradeRouting2.TradeSubscription> TradeSubscriptions {
+    public pbc::RepeatedField<global::TradeRouting2.TradeSubscription> TradeSubscriptions {
       get { return tradeSubscriptions_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::WebAPI2.Order2.OrderRequest> OrderRequests {
+    public pbc::RepeatedField<global::Order2.OrderRequest> OrderRequests {
       get { return orderRequests_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::WebAPI2.MarketData2.MarketDataSubscription> MarketDataSubscriptions {
+    public pbc::RepeatedField<global::MarketData2.MarketDataSubscription> MarketDataSubscriptions {
       get { return marketDataSubscriptions_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::WebAPI2.Historical2.TimeAndSalesRequest> TimeAndSalesRequests {
+    public pbc::RepeatedField<global::Historical2.TimeAndSalesRequest> TimeAndSalesRequests {
       get { return timeAndSalesRequests_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::WebAPI2.Historical2.TimeBarRequest> TimeBarRequests {
+    public pbc::RepeatedField<global::Historical2.TimeBarRequest> TimeBarRequests {
       get { return timeBarRequests_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::WebAPI2.Historical2.VolumeProfileRequest> VolumeProfileRequests {
+    public pbc::RepeatedField<global::Historical2.VolumeProfileRequest> VolumeProfileRequests {
       get { return volumeProfileRequests_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::WebAPI2.Historical2.NonTimedBarRequest> NonTimedBarRequests {
+    public pbc::RepeatedField<global::Historical2.NonTimedBarRequest> NonTimedBarRequests {
       get { return nonTimedBarRequests_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::WebAPI2.Rules1.RuleRequest> RuleRequests {
+    public pbc::RepeatedField<global::Rules1.RuleRequest> RuleRequests {
       get { return ruleRequests_; }
     }
 
@@ -380,52 +380,52 @@ namespace WebAPI2 {
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.ObsoleteAttribute]
-    public pbc::RepeatedField<global::WebAPI2.AccountAuthorization2.AccountLogon> AccountLogonRequests {
+    public pbc::RepeatedField<global::AccountAuthorization2.AccountLogon> AccountLogonRequests {
       get { return accountLogonRequests_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::WebAPI2.AccountAuthorization2.AccountPasswordChange> AccountPasswordChangeRequests {
+    public pbc::RepeatedField<global::AccountAuthorization2.AccountPasswordChange> AccountPasswordChangeRequests {
       get { return accountPasswordChangeRequests_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::WebAPI2.AccountAuthorization2.AccountLogoff> AccountLogoffRequests {
+    public pbc::RepeatedField<global::AccountAuthorization2.AccountLogoff> AccountLogoffRequests {
       get { return accountLogoffRequests_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::WebAPI2.AccountAuthorization2.AccountLogonRoutineClient> AccountLogonRoutinesClient {
+    public pbc::RepeatedField<global::AccountAuthorization2.AccountLogonRoutineClient> AccountLogonRoutinesClient {
       get { return accountLogonRoutinesClient_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::WebAPI2.AccountAuthorization2.AccountPasswordChangeRoutineClient> AccountPasswordChangeRoutinesClient {
+    public pbc::RepeatedField<global::AccountAuthorization2.AccountPasswordChangeRoutineClient> AccountPasswordChangeRoutinesClient {
       get { return accountPasswordChangeRoutinesClient_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::WebAPI2.MetadataAdmin2.MetadataAdminRequest> MetadataAdminRequests {
+    public pbc::RepeatedField<global::MetadataAdmin2.MetadataAdminRequest> MetadataAdminRequests {
       get { return metadataAdminRequests_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::WebAPI2.Otc1.OtcRequest> OtcRequests {
+    public pbc::RepeatedField<global::Otc1.OtcRequest> OtcRequests {
       get { return otcRequests_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::WebAPI2.MarketData2.RFQRequest> RfqRequests {
+    public pbc::RepeatedField<global::MarketData2.RFQRequest> RfqRequests {
       get { return rfqRequests_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::WebAPI2.MarketData2.OptionCalculationRequest> OptionCalculationRequests {
+    public pbc::RepeatedField<global::MarketData2.OptionCalculationRequest> OptionCalculationRequests {
       get { return optionCalculationRequests_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::WebAPI2.MarketData2.RFQSubscriptionRequest> RfqSubscriptionRequests {
+    public pbc::RepeatedField<global::MarketData2.RFQSubscriptionRequest> RfqSubscriptionRequests {
       get { return rfqSubscriptionRequests_; }
     }
 
@@ -703,67 +703,67 @@ namespace WebAPI2 {
       // never shared.
       if (other.logon_ != null) {
         if (logon_ == null) {
-          Logon = new global::WebAPI2.UserSession2.Logon();
+          Logon = new global::UserSession2.Logon();
         }
         Logon.MergeFrom(other.Logon);
       }
       if (other.restoreOrJoinSession_ != null) {
         if (restoreOrJoinSession_ == null) {
-          RestoreOrJoinSession = new global::WebAPI2.UserSession2.RestoreOrJoinSession();
+          RestoreOrJoinSession = new global::UserSession2.RestoreOrJoinSession();
         }
         RestoreOrJoinSession.MergeFrom(other.RestoreOrJoinSession);
       }
       if (other.logoff_ != null) {
         if (logoff_ == null) {
-          Logoff = new global::WebAPI2.UserSession2.Logoff();
+          Logoff = new global::UserSession2.Logoff();
         }
         Logoff.MergeFrom(other.Logoff);
       }
       if (other.passwordChange_ != null) {
         if (passwordChange_ == null) {
-          PasswordChange = new global::WebAPI2.UserSession2.PasswordChange();
+          PasswordChange = new global::UserSession2.PasswordChange();
         }
         PasswordChange.MergeFrom(other.PasswordChange);
       }
       if (other.obtainDemoCredentials_ != null) {
         if (obtainDemoCredentials_ == null) {
-          ObtainDemoCredentials = new global::WebAPI2.UserSession2.ObtainDemoCredentials();
+          ObtainDemoCredentials = new global::UserSession2.ObtainDemoCredentials();
         }
         ObtainDemoCredentials.MergeFrom(other.ObtainDemoCredentials);
       }
       if (other.userSessionStateRequest_ != null) {
         if (userSessionStateRequest_ == null) {
-          UserSessionStateRequest = new global::WebAPI2.UserSession2.UserSessionStateRequest();
+          UserSessionStateRequest = new global::UserSession2.UserSessionStateRequest();
         }
         UserSessionStateRequest.MergeFrom(other.UserSessionStateRequest);
       }
       if (other.ping_ != null) {
         if (ping_ == null) {
-          Ping = new global::WebAPI2.UserSession2.Ping();
+          Ping = new global::UserSession2.Ping();
         }
         Ping.MergeFrom(other.Ping);
       }
       if (other.pong_ != null) {
         if (pong_ == null) {
-          Pong = new global::WebAPI2.UserSession2.Pong();
+          Pong = new global::UserSession2.Pong();
         }
         Pong.MergeFrom(other.Pong);
       }
       if (other.logonRoutineClient_ != null) {
         if (logonRoutineClient_ == null) {
-          LogonRoutineClient = new global::WebAPI2.UserSession2.LogonRoutineClient();
+          LogonRoutineClient = new global::UserSession2.LogonRoutineClient();
         }
         LogonRoutineClient.MergeFrom(other.LogonRoutineClient);
       }
       if (other.passwordChangeRoutineClient_ != null) {
         if (passwordChangeRoutineClient_ == null) {
-          PasswordChangeRoutineClient = new global::WebAPI2.UserSession2.PasswordChangeRoutineClient();
+          PasswordChangeRoutineClient = new global::UserSession2.PasswordChangeRoutineClient();
         }
         PasswordChangeRoutineClient.MergeFrom(other.PasswordChangeRoutineClient);
       }
       if (other.setCollapsingLevelRequest_ != null) {
         if (setCollapsingLevelRequest_ == null) {
-          SetCollapsingLevelRequest = new global::WebAPI2.UserSession2.SetCollapsingLevelRequest();
+          SetCollapsingLevelRequest = new global::UserSession2.SetCollapsingLevelRequest();
         }
         SetCollapsingLevelRequest.MergeFrom(other.SetCollapsingLevelRequest);
       }
@@ -891,77 +891,77 @@ namespace WebAPI2 {
             // merge into the existing instance rather than replacing it. This also applies when
             // parsing into a message that already has the field set.
             if (logon_ == null) {
-              Logon = new global::WebAPI2.UserSession2.Logon();
+              Logon = new global::UserSession2.Logon();
             }
             input.ReadMessage(Logon);
             break;
           }
           case 810: {
             if (restoreOrJoinSession_ == null) {
-              RestoreOrJoinSession = new global::WebAPI2.UserSession2.RestoreOrJoinSession();
+              RestoreOrJoinSession = new global::UserSession2.RestoreOrJoinSession();
             }
             input.ReadMessage(RestoreOrJoinSession);
             break;
           }
           case 818: {
             if (logoff_ == null) {
-              Logoff = new global::WebAPI2.UserSession2.Logoff();
+              Logoff = new global::UserSession2.Logoff();
             }
             input.ReadMessage(Logoff);
             break;
           }
           case 826: {
             if (passwordChange_ == null) {
-              PasswordChange = new global::WebAPI2.UserSession2.PasswordChange();
+              PasswordChange = new global::UserSession2.PasswordChange();
             }
             input.ReadMessage(PasswordChange);
             break;
           }
           case 834: {
             if (obtainDemoCredentials_ == null) {
-              ObtainDemoCredentials = new global::WebAPI2.UserSession2.ObtainDemoCredentials();
+              ObtainDemoCredentials = new global::UserSession2.ObtainDemoCredentials();
             }
             input.ReadMessage(ObtainDemoCredentials);
             break;
           }
           case 842: {
             if (userSessionStateRequest_ == null) {
-              UserSessionStateRequest = new global::WebAPI2.UserSession2.UserSessionStateRequest();
+              UserSessionStateRequest = new global::UserSession2.UserSessionStateRequest();
             }
             input.ReadMessage(UserSessionStateRequest);
             break;
           }
           case 858: {
             if (ping_ == null) {
-              Ping = new global::WebAPI2.UserSession2.Ping();
+              Ping = new global::UserSession2.Ping();
             }
             input.ReadMessage(Ping);
             break;
           }
           case 866: {
             if (pong_ == null) {
-              Pong = new global::WebAPI2.UserSession2.Pong();
+              Pong = new global::UserSession2.Pong();
             }
             input.ReadMessage(Pong);
             break;
           }
           case 874: {
             if (logonRoutineClient_ == null) {
-              LogonRoutineClient = new global::WebAPI2.UserSession2.LogonRoutineClient();
+              LogonRoutineClient = new global::UserSession2.LogonRoutineClient();
             }
             input.ReadMessage(LogonRoutineClient);
             break;
           }
           case 882: {
             if (passwordChangeRoutineClient_ == null) {
-              PasswordChangeRoutineClient = new global::WebAPI2.UserSession2.PasswordChangeRoutineClient();
+              PasswordChangeRoutineClient = new global::UserSession2.PasswordChangeRoutineClient();
             }
             input.ReadMessage(PasswordChangeRoutineClient);
             break;
           }
           case 890: {
             if (setCollapsingLevelRequest_ == null) {
-              SetCollapsingLevelRequest = new global::WebAPI2.UserSession2.SetCollapsingLevelRequest();
+              SetCollapsingLevelRequest = new global::UserSession2.SetCollapsingLevelRequest();
             }
             input.ReadMessage(SetCollapsingLevelRequest);
             break;

@@ -256,9 +256,9 @@ namespace WebAPI2 {
     /// <summary>
     /// Each report field uses null to mean absent; there is no presence bit for report fields.
     /// </summary>
-    private global::WebAPI2.TradingAccount2.AccountsReport accountsReport_;
+    private global::TradingAccount2.AccountsReport accountsReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.TradingAccount2.AccountsReport AccountsReport {
+    public global::TradingAccount2.AccountsReport AccountsReport {
       get { return accountsReport_; }
       set {
         // The setter stores the given reference and accepts null. The caller and this message then
@@ -269,9 +269,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "symbol_resolution_report" field.</summary>
     public const int SymbolResolutionReportFieldNumber = 6;
-    private global::WebAPI2.Metadata2.SymbolResolutionReport symbolResolutionReport_;
+    private global::Metadata2.SymbolResolutionReport symbolResolutionReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.Metadata2.SymbolResolutionReport SymbolResolutionReport {
+    public global::Metadata2.SymbolResolutionReport SymbolResolutionReport {
       get { return symbolResolutionReport_; }
       set {
         symbolResolutionReport_ = value;
@@ -280,9 +280,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "last_statement_balances_report" field.</summary>
     public const int LastStatementBalancesReportFieldNumber = 7;
-    private global::WebAPI2.TradingAccount2.LastStatementBalancesReport lastStatementBalancesReport_;
+    private global::TradingAccount2.LastStatementBalancesReport lastStatementBalancesReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.TradingAccount2.LastStatementBalancesReport LastStatementBalancesReport {
+    public global::TradingAccount2.LastStatementBalancesReport LastStatementBalancesReport {
       get { return lastStatementBalancesReport_; }
       set {
         lastStatementBalancesReport_ = value;
@@ -291,9 +291,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "currency_rates_report" field.</summary>
     public const int CurrencyRatesReportFieldNumber = 8;
-    private global::WebAPI2.TradingAccount2.CurrencyRatesReport currencyRatesReport_;
+    private global::TradingAccount2.CurrencyRatesReport currencyRatesReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.TradingAccount2.CurrencyRatesReport CurrencyRatesReport {
+    public global::TradingAccount2.CurrencyRatesReport CurrencyRatesReport {
       get { return currencyRatesReport_; }
       set {
         currencyRatesReport_ = value;
@@ -306,9 +306,9 @@ namespace WebAPI2 {
     /// Field number 43 is declared beside currency_rates_report but is written near the end of
     /// WriteTo. On the wire its tag needs 2 bytes, not 1.
     /// </summary>
-    private global::WebAPI2.TradingAccount2.CurrencyRateSourcesReport currencyRateSourcesReport_;
+    private global::TradingAccount2.CurrencyRateSourcesReport currencyRateSourcesReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.TradingAccount2.CurrencyRateSourcesReport CurrencyRateSourcesReport {
+    public global::TradingAccount2.CurrencyRateSourcesReport CurrencyRateSourcesReport {
       get { return currencyRateSourcesReport_; }
       set {
         currencyRateSourcesReport_ = value;
@@ -317,9 +317,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "session_information_report" field.</summary>
     public const int SessionInformationReportFieldNumber = 9;
-    private global::WebAPI2.TradingSession2.SessionInformationReport sessionInformationReport_;
+    private global::TradingSession2.SessionInformationReport sessionInformationReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.TradingSession2.SessionInformationReport SessionInformationReport {
+    public global::TradingSession2.SessionInformationReport SessionInformationReport {
       get { return sessionInformationReport_; }
       set {
         sessionInformationReport_ = value;
@@ -332,9 +332,9 @@ namespace WebAPI2 {
     /// Field 15 is the highest number whose tag fits in one byte (15 &lt;&lt; 3 | 2 = 122). Every
     /// report field from here on takes 2 tag bytes.
     /// </summary>
-    private global::WebAPI2.TradeRouting2.HistoricalOrdersReport historicalOrdersReport_;
+    private global::TradeRouting2.HistoricalOrdersReport historicalOrdersReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.TradeRouting2.HistoricalOrdersReport HistoricalOrdersReport {
+    public global::TradeRouting2.HistoricalOrdersReport HistoricalOrdersReport {
       get { return historicalOrdersReport_; }
       set {
         historicalOrdersReport_ = value;
@@ -343,9 +343,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "option_maturity_list_report" field.</summary>
     public const int OptionMaturityListReportFieldNumber = 16;
-    private global::WebAPI2.Metadata2.OptionMaturityListReport optionMaturityListReport_;
+    private global::Metadata2.OptionMaturityListReport optionMaturityListReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.Metadata2.OptionMaturityListReport OptionMaturityListReport {
+    public global::Metadata2.OptionMaturityListReport OptionMaturityListReport {
       get { return optionMaturityListReport_; }
       set {
         optionMaturityListReport_ = value;
@@ -354,9 +354,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "instrument_group_report" field.</summary>
     public const int InstrumentGroupReportFieldNumber = 17;
-    private global::WebAPI2.Metadata2.InstrumentGroupReport instrumentGroupReport_;
+    private global::Metadata2.InstrumentGroupReport instrumentGroupReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.Metadata2.InstrumentGroupReport InstrumentGroupReport {
+    public global::Metadata2.InstrumentGroupReport InstrumentGroupReport {
       get { return instrumentGroupReport_; }
       set {
         instrumentGroupReport_ = value;
@@ -365,9 +365,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "at_the_money_strike_report" field.</summary>
     public const int AtTheMoneyStrikeReportFieldNumber = 18;
-    private global::WebAPI2.MarketData2.AtTheMoneyStrikeReport atTheMoneyStrikeReport_;
+    private global::MarketData2.AtTheMoneyStrikeReport atTheMoneyStrikeReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.MarketData2.AtTheMoneyStrikeReport AtTheMoneyStrikeReport {
+    public global::MarketData2.AtTheMoneyStrikeReport AtTheMoneyStrikeReport {
       get { return atTheMoneyStrikeReport_; }
       set {
         atTheMoneyStrikeReport_ = value;
@@ -376,9 +376,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "strategy_definition_report" field.</summary>
     public const int StrategyDefinitionReportFieldNumber = 19;
-    private global::WebAPI2.Strategy2.StrategyDefinitionReport strategyDefinitionReport_;
+    private global::Strategy2.StrategyDefinitionReport strategyDefinitionReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.Strategy2.StrategyDefinitionReport StrategyDefinitionReport {
+    public global::Strategy2.StrategyDefinitionReport StrategyDefinitionReport {
       get { return strategyDefinitionReport_; }
       set {
         strategyDefinitionReport_ = value;
@@ -387,9 +387,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "session_timerange_report" field.</summary>
     public const int SessionTimerangeReportFieldNumber = 20;
-    private global::WebAPI2.TradingSession2.SessionTimeRangeReport sessionTimerangeReport_;
+    private global::TradingSession2.SessionTimeRangeReport sessionTimerangeReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.TradingSession2.SessionTimeRangeReport SessionTimerangeReport {
+    public global::TradingSession2.SessionTimeRangeReport SessionTimerangeReport {
       get { return sessionTimerangeReport_; }
       set {
         sessionTimerangeReport_ = value;
@@ -398,9 +398,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "trading_day_timerange_report" field.</summary>
     public const int TradingDayTimerangeReportFieldNumber = 21;
-    private global::WebAPI2.TradingSession2.TradingDayTimeRangeReport tradingDayTimerangeReport_;
+    private global::TradingSession2.TradingDayTimeRangeReport tradingDayTimerangeReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.TradingSession2.TradingDayTimeRangeReport TradingDayTimerangeReport {
+    public global::TradingSession2.TradingDayTimeRangeReport TradingDayTimerangeReport {
       get { return tradingDayTimerangeReport_; }
       set {
         tradingDayTimerangeReport_ = value;
@@ -409,9 +409,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "order_entitlement_report" field.</summary>
     public const int OrderEntitlementReportFieldNumber = 22;
-    private global::WebAPI2.Order2.OrderEntitlementReport orderEntitlementReport_;
+    private global::Order2.OrderEntitlementReport orderEntitlementReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.Order2.OrderEntitlementReport OrderEntitlementReport {
+    public global::Order2.OrderEntitlementReport OrderEntitlementReport {
       get { return orderEntitlementReport_; }
       set {
         orderEntitlementReport_ = value;
@@ -420,9 +420,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "symbol_category_list_report" field.</summary>
     public const int SymbolCategoryListReportFieldNumber = 23;
-    private global::WebAPI2.SymbolBrowsing2.SymbolCategoryListReport symbolCategoryListReport_;
+    private global::SymbolBrowsing2.SymbolCategoryListReport symbolCategoryListReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.SymbolBrowsing2.SymbolCategoryListReport SymbolCategoryListReport {
+    public global::SymbolBrowsing2.SymbolCategoryListReport SymbolCategoryListReport {
       get { return symbolCategoryListReport_; }
       set {
         symbolCategoryListReport_ = value;
@@ -431,9 +431,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "symbol_category_report" field.</summary>
     public const int SymbolCategoryReportFieldNumber = 29;
-    private global::WebAPI2.SymbolBrowsing2.SymbolCategoryReport symbolCategoryReport_;
+    private global::SymbolBrowsing2.SymbolCategoryReport symbolCategoryReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.SymbolBrowsing2.SymbolCategoryReport SymbolCategoryReport {
+    public global::SymbolBrowsing2.SymbolCategoryReport SymbolCategoryReport {
       get { return symbolCategoryReport_; }
       set {
         symbolCategoryReport_ = value;
@@ -442,9 +442,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "symbol_category_list_by_instrument_type_report" field.</summary>
     public const int SymbolCategoryListByInstrumentTypeReportFieldNumber = 35;
-    private global::WebAPI2.SymbolBrowsing2.SymbolCategoryListByInstrumentTypeReport symbolCategoryListByInstrumentTypeReport_;
+    private global::SymbolBrowsing2.SymbolCategoryListByInstrumentTypeReport symbolCategoryListByInstrumentTypeReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.SymbolBrowsing2.SymbolCategoryListByInstrumentTypeReport SymbolCategoryListByInstrumentTypeReport {
+    public global::SymbolBrowsing2.SymbolCategoryListByInstrumentTypeReport SymbolCategoryListByInstrumentTypeReport {
       get { return symbolCategoryListByInstrumentTypeReport_; }
       set {
         symbolCategoryListByInstrumentTypeReport_ = value;
@@ -453,9 +453,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "symbol_list_report" field.</summary>
     public const int SymbolListReportFieldNumber = 24;
-    private global::WebAPI2.SymbolBrowsing2.SymbolListReport symbolListReport_;
+    private global::SymbolBrowsing2.SymbolListReport symbolListReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.SymbolBrowsing2.SymbolListReport SymbolListReport {
+    public global::SymbolBrowsing2.SymbolListReport SymbolListReport {
       get { return symbolListReport_; }
       set {
         symbolListReport_ = value;
@@ -464,9 +464,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "symbol_report" field.</summary>
     public const int SymbolReportFieldNumber = 25;
-    private global::WebAPI2.SymbolBrowsing2.SymbolReport symbolReport_;
+    private global::SymbolBrowsing2.SymbolReport symbolReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.SymbolBrowsing2.SymbolReport SymbolReport {
+    public global::SymbolBrowsing2.SymbolReport SymbolReport {
       get { return symbolReport_; }
       set {
         symbolReport_ = value;
@@ -475,9 +475,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "contract_metadata_report" field.</summary>
     public const int ContractMetadataReportFieldNumber = 27;
-    private global::WebAPI2.Metadata2.ContractMetadataReport contractMetadataReport_;
+    private global::Metadata2.ContractMetadataReport contractMetadataReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.Metadata2.ContractMetadataReport ContractMetadataReport {
+    public global::Metadata2.ContractMetadataReport ContractMetadataReport {
       get { return contractMetadataReport_; }
       set {
         contractMetadataReport_ = value;
@@ -486,9 +486,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "algo_strategy_definition_report" field.</summary>
     public const int AlgoStrategyDefinitionReportFieldNumber = 28;
-    private global::WebAPI2.Strategy2.AlgoStrategyDefinitionReport algoStrategyDefinitionReport_;
+    private global::Strategy2.AlgoStrategyDefinitionReport algoStrategyDefinitionReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.Strategy2.AlgoStrategyDefinitionReport AlgoStrategyDefinitionReport {
+    public global::Strategy2.AlgoStrategyDefinitionReport AlgoStrategyDefinitionReport {
       get { return algoStrategyDefinitionReport_; }
       set {
         algoStrategyDefinitionReport_ = value;
@@ -497,9 +497,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "contributor_metadata_report" field.</summary>
     public const int ContributorMetadataReportFieldNumber = 30;
-    private global::WebAPI2.Metadata2.ContributorMetadataReport contributorMetadataReport_;
+    private global::Metadata2.ContributorMetadataReport contributorMetadataReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.Metadata2.ContributorMetadataReport ContributorMetadataReport {
+    public global::Metadata2.ContributorMetadataReport ContributorMetadataReport {
       get { return contributorMetadataReport_; }
       set {
         contributorMetadataReport_ = value;
@@ -508,9 +508,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "api_limit_report" field.</summary>
     public const int ApiLimitReportFieldNumber = 31;
-    private global::WebAPI2.ApiLimit2.ApiLimitReport apiLimitReport_;
+    private global::ApiLimit2.ApiLimitReport apiLimitReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.ApiLimit2.ApiLimitReport ApiLimitReport {
+    public global::ApiLimit2.ApiLimitReport ApiLimitReport {
       get { return apiLimitReport_; }
       set {
         apiLimitReport_ = value;
@@ -519,9 +519,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "brokerage_trading_feature_entitlement_report" field.</summary>
     public const int BrokerageTradingFeatureEntitlementReportFieldNumber = 32;
-    private global::WebAPI2.TradeRouting2.BrokerageTradingFeatureEntitlementReport brokerageTradingFeatureEntitlementReport_;
+    private global::TradeRouting2.BrokerageTradingFeatureEntitlementReport brokerageTradingFeatureEntitlementReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.TradeRouting2.BrokerageTradingFeatureEntitlementReport BrokerageTradingFeatureEntitlementReport {
+    public global::TradeRouting2.BrokerageTradingFeatureEntitlementReport BrokerageTradingFeatureEntitlementReport {
       get { return brokerageTradingFeatureEntitlementReport_; }
       set {
         brokerageTradingFeatureEntitlementReport_ = value;
@@ -530,9 +530,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "order_status_report" field.</summary>
     public const int OrderStatusReportFieldNumber = 33;
-    private global::WebAPI2.Order2.OrderStatusReport orderStatusReport_;
+    private global::Order2.OrderStatusReport orderStatusReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.Order2.OrderStatusReport OrderStatusReport {
+    public global::Order2.OrderStatusReport OrderStatusReport {
       get { return orderStatusReport_; }
       set {
         orderStatusReport_ = value;
@@ -541,9 +541,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "product_search_report" field.</summary>
     public const int ProductSearchReportFieldNumber = 34;
-    private global::WebAPI2.SymbolBrowsing2.ProductSearchReport productSearchReport_;
+    private global::SymbolBrowsing2.ProductSearchReport productSearchReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.SymbolBrowsing2.ProductSearchReport ProductSearchReport {
+    public global::SymbolBrowsing2.ProductSearchReport ProductSearchReport {
       get { return productSearchReport_; }
       set {
         productSearchReport_ = value;
@@ -552,9 +552,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "market_state_metadata_report" field.</summary>
     public const int MarketStateMetadataReportFieldNumber = 36;
-    private global::WebAPI2.Metadata2.MarketStateMetadataReport marketStateMetadataReport_;
+    private global::Metadata2.MarketStateMetadataReport marketStateMetadataReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.Metadata2.MarketStateMetadataReport MarketStateMetadataReport {
+    public global::Metadata2.MarketStateMetadataReport MarketStateMetadataReport {
       get { return marketStateMetadataReport_; }
       set {
         marketStateMetadataReport_ = value;
@@ -563,9 +563,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "instrument_definition_report" field.</summary>
     public const int InstrumentDefinitionReportFieldNumber = 37;
-    private global::WebAPI2.InstrumentDefinition2.InstrumentDefinitionReport instrumentDefinitionReport_;
+    private global::InstrumentDefinition2.InstrumentDefinitionReport instrumentDefinitionReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.InstrumentDefinition2.InstrumentDefinitionReport InstrumentDefinitionReport {
+    public global::InstrumentDefinition2.InstrumentDefinitionReport InstrumentDefinitionReport {
       get { return instrumentDefinitionReport_; }
       set {
         instrumentDefinitionReport_ = value;
@@ -574,9 +574,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "exchange_metadata_report" field.</summary>
     public const int ExchangeMetadataReportFieldNumber = 38;
-    private global::WebAPI2.Metadata2.ExchangeMetadataReport exchangeMetadataReport_;
+    private global::Metadata2.ExchangeMetadataReport exchangeMetadataReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.Metadata2.ExchangeMetadataReport ExchangeMetadataReport {
+    public global::Metadata2.ExchangeMetadataReport ExchangeMetadataReport {
       get { return exchangeMetadataReport_; }
       set {
         exchangeMetadataReport_ = value;
@@ -585,9 +585,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "instrument_group_by_securities_report" field.</summary>
     public const int InstrumentGroupBySecuritiesReportFieldNumber = 39;
-    private global::WebAPI2.Metadata2.InstrumentGroupBySecuritiesReport instrumentGroupBySecuritiesReport_;
+    private global::Metadata2.InstrumentGroupBySecuritiesReport instrumentGroupBySecuritiesReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.Metadata2.InstrumentGroupBySecuritiesReport InstrumentGroupBySecuritiesReport {
+    public global::Metadata2.InstrumentGroupBySecuritiesReport InstrumentGroupBySecuritiesReport {
       get { return instrumentGroupBySecuritiesReport_; }
       set {
         instrumentGroupBySecuritiesReport_ = value;
@@ -596,9 +596,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "instrument_group_by_exchange_report" field.</summary>
     public const int InstrumentGroupByExchangeReportFieldNumber = 40;
-    private global::WebAPI2.Metadata2.InstrumentGroupByExchangeReport instrumentGroupByExchangeReport_;
+    private global::Metadata2.InstrumentGroupByExchangeReport instrumentGroupByExchangeReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.Metadata2.InstrumentGroupByExchangeReport InstrumentGroupByExchangeReport {
+    public global::Metadata2.InstrumentGroupByExchangeReport InstrumentGroupByExchangeReport {
       get { return instrumentGroupByExchangeReport_; }
       set {
         instrumentGroupByExchangeReport_ = value;
@@ -607,9 +607,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "exchange_securities_report" field.</summary>
     public const int ExchangeSecuritiesReportFieldNumber = 41;
-    private global::WebAPI2.Metadata2.ExchangeSecuritiesReport exchangeSecuritiesReport_;
+    private global::Metadata2.ExchangeSecuritiesReport exchangeSecuritiesReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.Metadata2.ExchangeSecuritiesReport ExchangeSecuritiesReport {
+    public global::Metadata2.ExchangeSecuritiesReport ExchangeSecuritiesReport {
       get { return exchangeSecuritiesReport_; }
       set {
         exchangeSecuritiesReport_ = value;
@@ -618,9 +618,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "care_auto_activation_parameters_report" field.</summary>
     public const int CareAutoActivationParametersReportFieldNumber = 42;
-    private global::WebAPI2.TradeRouting2.CareAutoActivationParametersReport careAutoActivationParametersReport_;
+    private global::TradeRouting2.CareAutoActivationParametersReport careAutoActivationParametersReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.TradeRouting2.CareAutoActivationParametersReport CareAutoActivationParametersReport {
+    public global::TradeRouting2.CareAutoActivationParametersReport CareAutoActivationParametersReport {
       get { return careAutoActivationParametersReport_; }
       set {
         careAutoActivationParametersReport_ = value;
@@ -629,9 +629,9 @@ namespace WebAPI2 {
 
     /// <summary>Field number for the "account_risk_parameters_report" field.</summary>
     public const int AccountRiskParametersReportFieldNumber = 44;
-    private global::WebAPI2.TradeRouting2.AccountRiskParametersReport accountRiskParametersReport_;
+    private global::TradeRouting2.AccountRiskParametersReport accountRiskParametersReport_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::WebAPI2.TradeRouting2.AccountRiskParametersReport AccountRiskParametersReport {
+    public global::TradeRouting2.AccountRiskParametersReport AccountRiskParametersReport {
       get { return accountRiskParametersReport_; }
       set {
         accountRiskParametersReport_ = value;
@@ -1115,205 +1115,205 @@ namespace WebAPI2 {
         if (accountsReport_ == null) {
           // An empty report is created first so the merge has a target. The new report is owned by
           // this message and shares nothing with other.
-          AccountsReport = new global::WebAPI2.TradingAccount2.AccountsReport();
+          AccountsReport = new global::TradingAccount2.AccountsReport();
         }
         AccountsReport.MergeFrom(other.AccountsReport);
       }
       if (other.symbolResolutionReport_ != null) {
         if (symbolResolutionReport_ == null) {
-          SymbolResolutionReport = new global::WebAPI2.Metadata2.SymbolResolutionReport();
+          SymbolResolutionReport = new global::Metadata2.SymbolResolutionReport();
         }
         SymbolResolutionReport.MergeFrom(other.SymbolResolutionReport);
       }
       if (other.lastStatementBalancesReport_ != null) {
         if (lastStatementBalancesReport_ == null) {
-          LastStatementBalancesReport = new global::WebAPI2.TradingAccount2.LastStatementBalancesReport();
+          LastStatementBalancesReport = new global::TradingAccount2.LastStatementBalancesReport();
         }
         LastStatementBalancesReport.MergeFrom(other.LastStatementBalancesReport);
       }
       if (other.currencyRatesReport_ != null) {
         if (currencyRatesReport_ == null) {
-          CurrencyRatesReport = new global::WebAPI2.TradingAccount2.CurrencyRatesReport();
+          CurrencyRatesReport = new global::TradingAccount2.CurrencyRatesReport();
         }
         CurrencyRatesReport.MergeFrom(other.CurrencyRatesReport);
       }
       if (other.currencyRateSourcesReport_ != null) {
         if (currencyRateSourcesReport_ == null) {
-          CurrencyRateSourcesReport = new global::WebAPI2.TradingAccount2.CurrencyRateSourcesReport();
+          CurrencyRateSourcesReport = new global::TradingAccount2.CurrencyRateSourcesReport();
         }
         CurrencyRateSourcesReport.MergeFrom(other.CurrencyRateSourcesReport);
       }
       if (other.sessionInformationReport_ != null) {
         if (sessionInformationReport_ == null) {
-          SessionInformationReport = new global::WebAPI2.TradingSession2.SessionInformationReport();
+          SessionInformationReport = new global::TradingSession2.SessionInformationReport();
         }
         SessionInformationReport.MergeFrom(other.SessionInformationReport);
       }
       if (other.historicalOrdersReport_ != null) {
         if (historicalOrdersReport_ == null) {
-          HistoricalOrdersReport = new global::WebAPI2.TradeRouting2.HistoricalOrdersReport();
+          HistoricalOrdersReport = new global::TradeRouting2.HistoricalOrdersReport();
         }
         HistoricalOrdersReport.MergeFrom(other.HistoricalOrdersReport);
       }
       if (other.optionMaturityListReport_ != null) {
         if (optionMaturityListReport_ == null) {
-          OptionMaturityListReport = new global::WebAPI2.Metadata2.OptionMaturityListReport();
+          OptionMaturityListReport = new global::Metadata2.OptionMaturityListReport();
         }
         OptionMaturityListReport.MergeFrom(other.OptionMaturityListReport);
       }
       if (other.instrumentGroupReport_ != null) {
         if (instrumentGroupReport_ == null) {
-          InstrumentGroupReport = new global::WebAPI2.Metadata2.InstrumentGroupReport();
+          InstrumentGroupReport = new global::Metadata2.InstrumentGroupReport();
         }
         InstrumentGroupReport.MergeFrom(other.InstrumentGroupReport);
       }
       if (other.atTheMoneyStrikeReport_ != null) {
         if (atTheMoneyStrikeReport_ == null) {
-          AtTheMoneyStrikeReport = new global::WebAPI2.MarketData2.AtTheMoneyStrikeReport();
+          AtTheMoneyStrikeReport = new global::MarketData2.AtTheMoneyStrikeReport();
         }
         AtTheMoneyStrikeReport.MergeFrom(other.AtTheMoneyStrikeReport);
       }
       if (other.strategyDefinitionReport_ != null) {
         if (strategyDefinitionReport_ == null) {
-          StrategyDefinitionReport = new global::WebAPI2.Strategy2.StrategyDefinitionReport();
+          StrategyDefinitionReport = new global::Strategy2.StrategyDefinitionReport();
         }
         StrategyDefinitionReport.MergeFrom(other.StrategyDefinitionReport);
       }
       if (other.sessionTimerangeReport_ != null) {
         if (sessionTimerangeReport_ == null) {
-          SessionTimerangeReport = new global::WebAPI2.TradingSession2.SessionTimeRangeReport();
+          SessionTimerangeReport = new global::TradingSession2.SessionTimeRangeReport();
         }
         SessionTimerangeReport.MergeFrom(other.SessionTimerangeReport);
       }
       if (other.tradingDayTimerangeReport_ != null) {
         if (tradingDayTimerangeReport_ == null) {
-          TradingDayTimerangeReport = new global::WebAPI2.TradingSession2.TradingDayTimeRangeReport();
+          TradingDayTimerangeReport = new global::TradingSession2.TradingDayTimeRangeReport();
         }
         TradingDayTimerangeReport.MergeFrom(other.TradingDayTimerangeReport);
       }
       if (other.orderEntitlementReport_ != null) {
         if (orderEntitlementReport_ == null) {
-          OrderEntitlementReport = new global::WebAPI2.Order2.OrderEntitlementReport();
+          OrderEntitlementReport = new global::Order2.OrderEntitlementReport();
         }
         OrderEntitlementReport.MergeFrom(other.OrderEntitlementReport);
       }
       if (other.symbolCategoryListReport_ != null) {
         if (symbolCategoryListReport_ == null) {
-          SymbolCategoryListReport = new global::WebAPI2.SymbolBrowsing2.SymbolCategoryListReport();
+          SymbolCategoryListReport = new global::SymbolBrowsing2.SymbolCategoryListReport();
         }
         SymbolCategoryListReport.MergeFrom(other.SymbolCategoryListReport);
       }
       if (other.symbolCategoryReport_ != null) {
         if (symbolCategoryReport_ == null) {
-          SymbolCategoryReport = new global::WebAPI2.SymbolBrowsing2.SymbolCategoryReport();
+          SymbolCategoryReport = new global::SymbolBrowsing2.SymbolCategoryReport();
         }
         SymbolCategoryReport.MergeFrom(other.SymbolCategoryReport);
       }
       if (other.symbolCategoryListByInstrumentTypeReport_ != null) {
         if (symbolCategoryListByInstrumentTypeReport_ == null) {
-          SymbolCategoryListByInstrumentTypeReport = new global::WebAPI2.SymbolBrowsing2.SymbolCategoryListByInstrumentTypeReport();
+          SymbolCategoryListByInstrumentTypeReport = new global::SymbolBrowsing2.SymbolCategoryListByInstrumentTypeReport();
         }
         SymbolCategoryListByInstrumentTypeReport.MergeFrom(other.SymbolCategoryListByInstrumentTypeReport);
       }
       if (other.symbolListReport_ != null) {
         if (symbolListReport_ == null) {
-          SymbolListReport = new global::WebAPI2.SymbolBrowsing2.SymbolListReport();
+          SymbolListReport = new global::SymbolBrowsing2.SymbolListReport();
         }
         SymbolListReport.MergeFrom(other.SymbolListReport);
       }
       if (other.symbolReport_ != null) {
         if (symbolReport_ == null) {
-          SymbolReport = new global::WebAPI2.SymbolBrowsing2.SymbolReport();
+          SymbolReport = new global::SymbolBrowsing2.SymbolReport();
         }
         SymbolReport.MergeFrom(other.SymbolReport);
       }
       if (other.contractMetadataReport_ != null) {
         if (contractMetadataReport_ == null) {
-          ContractMetadataReport = new global::WebAPI2.Metadata2.ContractMetadataReport();
+          ContractMetadataReport = new global::Metadata2.ContractMetadataReport();
         }
         ContractMetadataReport.MergeFrom(other.ContractMetadataReport);
       }
       if (other.algoStrategyDefinitionReport_ != null) {
         if (algoStrategyDefinitionReport_ == null) {
-          AlgoStrategyDefinitionReport = new global::WebAPI2.Strategy2.AlgoStrategyDefinitionReport();
+          AlgoStrategyDefinitionReport = new global::Strategy2.AlgoStrategyDefinitionReport();
         }
         AlgoStrategyDefinitionReport.MergeFrom(other.AlgoStrategyDefinitionReport);
       }
       if (other.contributorMetadataReport_ != null) {
         if (contributorMetadataReport_ == null) {
-          ContributorMetadataReport = new global::WebAPI2.Metadata2.ContributorMetadataReport();
+          ContributorMetadataReport = new global::Metadata2.ContributorMetadataReport();
         }
         ContributorMetadataReport.MergeFrom(other.ContributorMetadataReport);
       }
       if (other.apiLimitReport_ != null) {
         if (apiLimitReport_ == null) {
-          ApiLimitReport = new global::WebAPI2.ApiLimit2.ApiLimitReport();
+          ApiLimitReport = new global::ApiLimit2.ApiLimitReport();
         }
         ApiLimitReport.MergeFrom(other.ApiLimitReport);
       }
       if (other.brokerageTradingFeatureEntitlementReport_ != null) {
         if (brokerageTradingFeatureEntitlementReport_ == null) {
-          BrokerageTradingFeatureEntitlementReport = new global::WebAPI2.TradeRouting2.BrokerageTradingFeatureEntitlementReport();
+          BrokerageTradingFeatureEntitlementReport = new global::TradeRouting2.BrokerageTradingFeatureEntitlementReport();
         }
         BrokerageTradingFeatureEntitlementReport.MergeFrom(other.BrokerageTradingFeatureEntitlementReport);
       }
       if (other.orderStatusReport_ != null) {
         if (orderStatusReport_ == null) {
-          OrderStatusReport = new global::WebAPI2.Order2.OrderStatusReport();
+          OrderStatusReport = new global::Order2.OrderStatusReport();
         }
         OrderStatusReport.MergeFrom(other.OrderStatusReport);
       }
       if (other.productSearchReport_ != null) {
         if (productSearchReport_ == null) {
-          ProductSearchReport = new global::WebAPI2.SymbolBrowsing2.ProductSearchReport();
+          ProductSearchReport = new global::SymbolBrowsing2.ProductSearchReport();
         }
         ProductSearchReport.MergeFrom(other.ProductSearchReport);
       }
       if (other.marketStateMetadataReport_ != null) {
         if (marketStateMetadataReport_ == null) {
-          MarketStateMetadataReport = new global::WebAPI2.Metadata2.MarketStateMetadataReport();
+          MarketStateMetadataReport = new global::Metadata2.MarketStateMetadataReport();
         }
         MarketStateMetadataReport.MergeFrom(other.MarketStateMetadataReport);
       }
       if (other.instrumentDefinitionReport_ != null) {
         if (instrumentDefinitionReport_ == null) {
-          InstrumentDefinitionReport = new global::WebAPI2.InstrumentDefinition2.InstrumentDefinitionReport();
+          InstrumentDefinitionReport = new global::InstrumentDefinition2.InstrumentDefinitionReport();
         }
         InstrumentDefinitionReport.MergeFrom(other.InstrumentDefinitionReport);
       }
       if (other.exchangeMetadataReport_ != null) {
         if (exchangeMetadataReport_ == null) {
-          ExchangeMetadataReport = new global::WebAPI2.Metadata2.ExchangeMetadataReport();
+          ExchangeMetadataReport = new global::Metadata2.ExchangeMetadataReport();
         }
         ExchangeMetadataReport.MergeFrom(other.ExchangeMetadataReport);
       }
       if (other.instrumentGroupBySecuritiesReport_ != null) {
         if (instrumentGroupBySecuritiesReport_ == null) {
-          InstrumentGroupBySecuritiesReport = new global::WebAPI2.Metadata2.InstrumentGroupBySecuritiesReport();
+          InstrumentGroupBySecuritiesReport = new global::Metadata2.InstrumentGroupBySecuritiesReport();
         }
         InstrumentGroupBySecuritiesReport.MergeFrom(other.InstrumentGroupBySecuritiesReport);
       }
       if (other.instrumentGroupByExchangeReport_ != null) {
         if (instrumentGroupByExchangeReport_ == null) {
-          InstrumentGroupByExchangeReport = new global::WebAPI2.Metadata2.InstrumentGroupByExchangeReport();
+          InstrumentGroupByExchangeReport = new global::Metadata2.InstrumentGroupByExchangeReport();
         }
         InstrumentGroupByExchangeReport.MergeFrom(other.InstrumentGroupByExchangeReport);
       }
       if (other.exchangeSecuritiesReport_ != null) {
         if (exchangeSecuritiesReport_ == null) {
-          ExchangeSecuritiesReport = new global::WebAPI2.Metadata2.ExchangeSecuritiesReport();
+          ExchangeSecuritiesReport = new global::Metadata2.ExchangeSecuritiesReport();
         }
         ExchangeSecuritiesReport.MergeFrom(other.ExchangeSecuritiesReport);
       }
       if (other.careAutoActivationParametersReport_ != null) {
         if (careAutoActivationParametersReport_ == null) {
-          CareAutoActivationParametersReport = new global::WebAPI2.TradeRouting2.CareAutoActivationParametersReport();
+          CareAutoActivationParametersReport = new global::TradeRouting2.CareAutoActivationParametersReport();
         }
         CareAutoActivationParametersReport.MergeFrom(other.CareAutoActivationParametersReport);
       }
       if (other.accountRiskParametersReport_ != null) {
         if (accountRiskParametersReport_ == null) {
-          AccountRiskParametersReport = new global::WebAPI2.TradeRouting2.AccountRiskParametersReport();
+          AccountRiskParametersReport = new global::TradeRouting2.AccountRiskParametersReport();
         }
         AccountRiskParametersReport.MergeFrom(other.AccountRiskParametersReport);
       }
@@ -1367,42 +1367,42 @@ namespace WebAPI2 {
             // A second occurrence of the same report field merges into the report already read and
             // does not replace it. This matches the MergeFrom(InformationReport) rule.
             if (accountsReport_ == null) {
-              AccountsReport = new global::WebAPI2.TradingAccount2.AccountsReport();
+              AccountsReport = new global::TradingAccount2.AccountsReport();
             }
             input.ReadMessage(AccountsReport);
             break;
           }
           case 50: {
             if (symbolResolutionReport_ == null) {
-              SymbolResolutionReport = new global::WebAPI2.Metadata2.SymbolResolutionReport();
+              SymbolResolutionReport = new global::Metadata2.SymbolResolutionReport();
             }
             input.ReadMessage(SymbolResolutionReport);
             break;
           }
           case 58: {
             if (lastStatementBalancesReport_ == null) {
-              LastStatementBalancesReport = new global::WebAPI2.TradingAccount2.LastStatementBalancesReport();
+              LastStatementBalancesReport = new global::TradingAccount2.LastStatementBalancesReport();
             }
             input.ReadMessage(LastStatementBalancesReport);
             break;
           }
           case 66: {
             if (currencyRatesReport_ == null) {
-              CurrencyRatesReport = new global::WebAPI2.TradingAccount2.CurrencyRatesReport();
+              CurrencyRatesReport = new global::TradingAccount2.CurrencyRatesReport();
             }
             input.ReadMessage(CurrencyRatesReport);
             break;
           }
           case 74: {
             if (sessionInformationReport_ == null) {
-              SessionInformationReport = new global::WebAPI2.TradingSession2.SessionInformationReport();
+              SessionInformationReport = new global::TradingSession2.SessionInformationReport();
             }
             input.ReadMessage(SessionInformationReport);
             break;
           }
           case 122: {
             if (historicalOrdersReport_ == null) {
-              HistoricalOrdersReport = new global::WebAPI2.TradeRouting2.HistoricalOrdersReport();
+              HistoricalOrdersReport = new global::TradeRouting2.HistoricalOrdersReport();
             }
             input.ReadMessage(HistoricalOrdersReport);
             break;
@@ -1411,105 +1411,105 @@ namespace WebAPI2 {
           // though WriteTo emits it as the two bytes 130, 1.
           case 130: {
             if (optionMaturityListReport_ == null) {
-              OptionMaturityListReport = new global::WebAPI2.Metadata2.OptionMaturityListReport();
+              OptionMaturityListReport = new global::Metadata2.OptionMaturityListReport();
             }
             input.ReadMessage(OptionMaturityListReport);
             break;
           }
           case 138: {
             if (instrumentGroupReport_ == null) {
-              InstrumentGroupReport = new global::WebAPI2.Metadata2.InstrumentGroupReport();
+              InstrumentGroupReport = new global::Metadata2.InstrumentGroupReport();
             }
             input.ReadMessage(InstrumentGroupReport);
             break;
           }
           case 146: {
             if (atTheMoneyStrikeReport_ == null) {
-              AtTheMoneyStrikeReport = new global::WebAPI2.MarketData2.AtTheMoneyStrikeReport();
+              AtTheMoneyStrikeReport = new global::MarketData2.AtTheMoneyStrikeReport();
             }
             input.ReadMessage(AtTheMoneyStrikeReport);
             break;
           }
           case 154: {
             if (strategyDefinitionReport_ == null) {
-              StrategyDefinitionReport = new global::WebAPI2.Strategy2.StrategyDefinitionReport();
+              StrategyDefinitionReport = new global::Strategy2.StrategyDefinitionReport();
             }
             input.ReadMessage(StrategyDefinitionReport);
             break;
           }
           case 162: {
             if (sessionTimerangeReport_ == null) {
-              SessionTimerangeReport = new global::WebAPI2.TradingSession2.SessionTimeRangeReport();
+              SessionTimerangeReport = new global::TradingSession2.SessionTimeRangeReport();
             }
             input.ReadMessage(SessionTimerangeReport);
             break;
           }
           case 170: {
             if (tradingDayTimerangeReport_ == null) {
-              TradingDayTimerangeReport = new global::WebAPI2.TradingSession2.TradingDayTimeRangeReport();
+              TradingDayTimerangeReport = new global::TradingSession2.TradingDayTimeRangeReport();
             }
             input.ReadMessage(TradingDayTimerangeReport);
             break;
           }
           case 178: {
             if (orderEntitlementReport_ == null) {
-              OrderEntitlementReport = new global::WebAPI2.Order2.OrderEntitlementReport();
+              OrderEntitlementReport = new global::Order2.OrderEntitlementReport();
             }
             input.ReadMessage(OrderEntitlementReport);
             break;
           }
           case 186: {
             if (symbolCategoryListReport_ == null) {
-              SymbolCategoryListReport = new global::WebAPI2.SymbolBrowsing2.SymbolCategoryListReport();
+              SymbolCategoryListReport = new global::SymbolBrowsing2.SymbolCategoryListReport();
             }
             input.ReadMessage(SymbolCategoryListReport);
             break;
           }
           case 194: {
             if (symbolListReport_ == null) {
-              SymbolListReport = new global::WebAPI2.SymbolBrowsing2.SymbolListReport();
+              SymbolListReport = new global::SymbolBrowsing2.SymbolListReport();
             }
             input.ReadMessage(SymbolListReport);
             break;
           }
           case 202: {
             if (symbolReport_ == null) {
-              SymbolReport = new global::WebAPI2.SymbolBrowsing2.SymbolReport();
+              SymbolReport = new global::SymbolBrowsing2.SymbolReport();
             }
             input.ReadMessage(SymbolReport);
             break;
           }
           case 218: {
             if (contractMetadataReport_ == null) {
-              ContractMetadataReport = new global::WebAPI2.Metadata2.ContractMetadataReport();
+              ContractMetadataReport = new global::Metadata2.ContractMetadataReport();
             }
             input.ReadMessage(ContractMetadataReport);
             break;
           }
           case 226: {
             if (algoStrategyDefinitionReport_ == null) {
-              AlgoStrategyDefinitionReport = new global::WebAPI2.Strategy2.AlgoStrategyDefinitionReport();
+              AlgoStrategyDefinitionReport = new global::Strategy2.AlgoStrategyDefinitionReport();
             }
             input.ReadMessage(AlgoStrategyDefinitionReport);
             break;
           }
           case 234: {
             if (symbolCategoryReport_ == null) {
-              SymbolCategoryReport = new global::WebAPI2.SymbolBrowsing2.SymbolCategoryReport();
+              SymbolCategoryReport = new global::SymbolBrowsing2.SymbolCategoryReport();
             }
             input.ReadMessage(SymbolCategoryReport);
             break;
           }
           case 242: {
             if (contributorMetadataReport_ == null) {
-              ContributorMetadataReport = new global::WebAPI2.Metadata2.ContributorMetadataReport();
+              ContributorMetadataReport = new global::Metadata2.ContributorMetadataReport();
             }
             input.ReadMessage(ContributorMetadataReport);
             break;
           }
           case 250: {
             if (apiLimitReport_ == null) {
-              ApiLimitReport = new global::WebAPI2.ApiLimit2.ApiLimitReport();
+              ApiLimitReport = new global::ApiLimit2.ApiLimitReport();
             }
             input.ReadMessage(ApiLimitReport);
             break;
@@ -1517,77 +1517,77 @@ namespace WebAPI2 {
           // Field 32: the decoded tag 258 is the value that WriteTo emits as bytes 130, 2.
           case 258: {
             if (brokerageTradingFeatureEntitlementReport_ == null) {
-              BrokerageTradingFeatureEntitlementReport = new global::WebAPI2.TradeRouting2.BrokerageTradingFeatureEntitlementReport();
+              BrokerageTradingFeatureEntitlementReport = new global::TradeRouting2.BrokerageTradingFeatureEntitlementReport();
             }
             input.ReadMessage(BrokerageTradingFeatureEntitlementReport);
             break;
           }
           case 266: {
             if (orderStatusReport_ == null) {
-              OrderStatusReport = new global::WebAPI2.Order2.OrderStatusReport();
+              OrderStatusReport = new global::Order2.OrderStatusReport();
             }
             input.ReadMessage(OrderStatusReport);
             break;
           }
           case 274: {
             if (productSearchReport_ == null) {
-              ProductSearchReport = new global::WebAPI2.SymbolBrowsing2.ProductSearchReport();
+              ProductSearchReport = new global::SymbolBrowsing2.ProductSearchReport();
             }
             input.ReadMessage(ProductSearchReport);
             break;
           }
           case 282: {
             if (symbolCategoryListByInstrumentTypeReport_ == null) {
-              SymbolCategoryListByInstrumentTypeReport = new global::WebAPI2.SymbolBrowsing2.SymbolCategoryListByInstrumentTypeReport();
+              SymbolCategoryListByInstrumentTypeReport = new global::SymbolBrowsing2.SymbolCategoryListByInstrumentTypeReport();
             }
             input.ReadMessage(SymbolCategoryListByInstrumentTypeReport);
             break;
           }
           case 290: {
             if (marketStateMetadataReport_ == null) {
-              MarketStateMetadataReport = new global::WebAPI2.Metadata2.MarketStateMetadataReport();
+              MarketStateMetadataReport = new global::Metadata2.MarketStateMetadataReport();
             }
             input.ReadMessage(MarketStateMetadataReport);
             break;
           }
           case 298: {
             if (instrumentDefinitionReport_ == null) {
-              InstrumentDefinitionReport = new global::WebAPI2.InstrumentDefinition2.InstrumentDefinitionReport();
+              InstrumentDefinitionReport = new global::InstrumentDefinition2.InstrumentDefinitionReport();
             }
             input.ReadMessage(InstrumentDefinitionReport);
             break;
           }
           case 306: {
             if (exchangeMetadataReport_ == null) {
-              ExchangeMetadataReport = new global::WebAPI2.Metadata2.ExchangeMetadataReport();
+              ExchangeMetadataReport = new global::Metadata2.ExchangeMetadataReport();
             }
             input.ReadMessage(ExchangeMetadataReport);
             break;
           }
           case 314: {
             if (instrumentGroupBySecuritiesReport_ == null) {
-              InstrumentGroupBySecuritiesReport = new global::WebAPI2.Metadata2.InstrumentGroupBySecuritiesReport();
+              InstrumentGroupBySecuritiesReport = new global::Metadata2.InstrumentGroupBySecuritiesReport();
             }
             input.ReadMessage(InstrumentGroupBySecuritiesReport);
             break;
           }
           case 322: {
             if (instrumentGroupByExchangeReport_ == null) {
-              InstrumentGroupByExchangeReport = new global::WebAPI2.Metadata2.InstrumentGroupByExchangeReport();
+              InstrumentGroupByExchangeReport = new global::Metadata2.InstrumentGroupByExchangeReport();
             }
             input.ReadMessage(InstrumentGroupByExchangeReport);
             break;
           }
           case 330: {
             if (exchangeSecuritiesReport_ == null) {
-              ExchangeSecuritiesReport = new global::WebAPI2.Metadata2.ExchangeSecuritiesReport();
+              ExchangeSecuritiesReport = new global::Metadata2.ExchangeSecuritiesReport();
             }
             input.ReadMessage(ExchangeSecuritiesReport);
             break;
           }
           case 338: {
             if (careAutoActivationParametersReport_ == null) {
-              CareAutoActivationParametersReport = new global::WebAPI2.TradeRouting2.CareAutoActivationParametersReport();
+              CareAutoActivationParametersReport = new global::TradeRouting2.CareAutoActivationParametersReport();
             }
             input.ReadMessage(CareAutoActivationParametersReport);
             break;
@@ -1595,14 +1595,14 @@ namespace WebAPI2 {
           // Field 43 is matched as the decoded tag 346; WriteTo emits it as bytes 218, 2.
           case 346: {
             if (currencyRateSourcesReport_ == null) {
-              CurrencyRateSourcesReport = new global::WebAPI2.TradingAccount2.CurrencyRateSourcesReport();
+              CurrencyRateSourcesReport = new global::TradingAccount2.CurrencyRateSourcesReport();
             }
             input.ReadMessage(CurrencyRateSourcesReport);
             break;
           }
           case 354: {
             if (accountRiskParametersReport_ == null) {
-              AccountRiskParametersReport = new global::WebAPI2.TradeRouting2.AccountRiskParametersReport();
+              AccountRiskParametersReport = new global::TradeRouting2.AccountRiskParametersReport();
             }
             input.ReadMessage(AccountRiskParametersReport);
             break;

@@ -291,11 +291,11 @@ namespace WebAPI2 {
     /// <summary>
     /// Codec tag 10 = (1 &lt;&lt; 3) | 2. It fits in one byte because the field number is below 16.
     /// </summary>
-    private static readonly pb::FieldCodec<global::InformationReport> _repeated_informationReports_codec
-        = pb::FieldCodec.ForMessage(10, global::InformationReport.Parser);
-    private readonly pbc::RepeatedField<global::InformationReport> informationReports_ = new pbc::RepeatedField<global::InformationReport>();
+    private static readonly pb::FieldCodec<global::WebAPI2.InformationReport> _repeated_informationReports_codec
+        = pb::FieldCodec.ForMessage(10, global::WebAPI2.InformationReport.Parser);
+    private readonly pbc::RepeatedField<global::WebAPI2.InformationReport> informationReports_ = new pbc::RepeatedField<global::WebAPI2.InformationReport>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public pbc::RepeatedField<global::InformationReport> InformationReports {
+    public pbc::RepeatedField<global::WebAPI2.InformationReport> InformationReports {
       get { return informationReports_; }
     }
 
