@@ -108,7 +108,8 @@ unsigned int GetExtendedTcpTable(void *table, int *size, int sort, int ipVersion
     unsigned int count = read_rows(table ? (TcpRow *)((char *)table + sizeof(unsigned int)) : NULL, max);
     int needed = (int)(sizeof(unsigned int) + count * sizeof(TcpRow));
     if (!table || count > max) {
-        *size = needed;
+        /* Room for connections opened before the caller asks again. */
+        *size = needed + 16 * (int)sizeof(TcpRow);
         return ERROR_INSUFFICIENT_BUFFER;
     }
     if (sort)
