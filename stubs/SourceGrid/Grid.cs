@@ -26,15 +26,12 @@ namespace SourceGrid
 
     public struct Range
     {
-        public Range(Position start, Position end)
+        public Range(Position start)
         {
             Start = start;
-            End = end;
         }
 
         public Position Start { get; }
-
-        public Position End { get; }
     }
 
     /// <summary>The grid and the range of the cell that an event concerns.</summary>
@@ -43,7 +40,7 @@ namespace SourceGrid
         public CellContext(Grid grid, Position position)
         {
             Grid = grid;
-            CellRange = new Range(position, position);
+            CellRange = new Range(position);
         }
 
         public Grid Grid { get; }
@@ -82,19 +79,11 @@ namespace SourceGrid
 
         public RowsCollection Rows { get; }
 
+        /// <summary>The number of cells in each row inserted from then on.</summary>
         public int ColumnsCount
         {
             get { return columnsCount; }
-            set
-            {
-                columnsCount = value;
-                for (int i = 0; i < rows.Count; i++)
-                {
-                    Cells.Cell[] row = rows[i];
-                    Array.Resize(ref row, value);
-                    rows[i] = row;
-                }
-            }
+            set { columnsCount = value; }
         }
 
         public Cells.Cell this[int row, int column]
@@ -115,11 +104,6 @@ namespace SourceGrid
             internal RowsCollection(Grid grid)
             {
                 this.grid = grid;
-            }
-
-            public int Count
-            {
-                get { return grid.rows.Count; }
             }
 
             public void Insert(int index)

@@ -46,11 +46,6 @@ namespace System.Management
             this.instances = instances;
         }
 
-        public int Count
-        {
-            get { return instances.Count; }
-        }
-
         public IEnumerator<ManagementObject> GetEnumerator()
         {
             return instances.GetEnumerator();

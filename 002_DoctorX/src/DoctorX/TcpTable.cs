@@ -15,11 +15,6 @@ namespace DoctorX
             this.tcpRows = tcpRows;
         }
 
-        public IEnumerable<TcpRow> Rows
-        {
-            get { return tcpRows; }
-        }
-
         public IEnumerator<TcpRow> GetEnumerator()
         {
             return tcpRows.GetEnumerator();
