@@ -376,7 +376,7 @@ namespace Order2 {
     /// <summary>Field number for the "fill_qty" field.</summary>
     public const int FillQtyFieldNumber = 52;
     /// <summary>
-    /// A Cqg.Decimal sub-message; null means no fill quantity was sent. Merging and parsing combine
+    /// A Quarevia.Decimal sub-message; null means no fill quantity was sent. Merging and parsing combine
     /// into an existing instance rather than replacing it.
     /// </summary>
     private global::Quarevia.Decimal fillQty_;

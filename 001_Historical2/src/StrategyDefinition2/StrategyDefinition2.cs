@@ -53,7 +53,7 @@ namespace StrategyDefinition2 {
             "VElPTl9NVUwQAhIWChJOT0RFX09QRVJBVElPTl9ESVYQAyJCChZBbGdvU3Ry",
             "YXRlZ3lEZWZpbml0aW9uEhQKDGFiYnJldmlhdGlvbhgBIAEoCRISCgpkZWZp",
             "bml0aW9uGAIgASgJ"));
-      // The descriptor depends on the Cqg.DecimalReflection descriptor. The GeneratedClrTypeInfo
+      // The descriptor depends on the Quarevia.DecimalReflection descriptor. The GeneratedClrTypeInfo
       // entries must follow the order of the messages in the descriptor, because
       // StrategyDefinition reads MessageTypes[0] and ExchangeStrategy reads MessageTypes[1]. Each
       // property-name list must follow the field order of its message.
