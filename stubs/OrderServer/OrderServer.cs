@@ -6,7 +6,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using Transact;
 using Transact.CommonEnums;
@@ -45,10 +44,12 @@ namespace Transact
         internal static readonly Dictionary<int, ServerAccount> Accounts = new Dictionary<int, ServerAccount>();
         internal static readonly Dictionary<int, Session> Sessions = new Dictionary<int, Session>();
 
-        // Calls the client's function pointer with the caller and session first. Mono hands back the client's own
+        // Calls the client's function pointer, if it registered one, with the caller and session first. Mono hands back the client's own
         // delegate for a pointer made from one, so the call goes through DynamicInvoke, whatever its delegate type.
         internal static void Callback<T>(IntPtr function, Session session, params object[] args)
         {
+            if (function == IntPtr.Zero)
+                return;
             object[] all = new object[args.Length + 2];
             all[0] = session.Caller;
             all[1] = (IntPtr)session.Native;
@@ -72,8 +73,7 @@ namespace Transact
         public static void SendAdminMessage(string message)
         {
             foreach (Session session in Sessions.Values.Where(s => s.Connected).ToList())
-                if (session.OnAdminMessage != IntPtr.Zero)
-                    Callback<AdminMessageCallback>(session.OnAdminMessage, session, message);
+                Callback<AdminMessageCallback>(session.OnAdminMessage, session, message);
         }
 
         /// <summary>Drops the connection of every connected session.</summary>
@@ -82,8 +82,7 @@ namespace Transact
             foreach (Session session in Sessions.Values.Where(s => s.Connected).ToList())
             {
                 session.Connected = false;
-                if (session.OnConnectionLost != IntPtr.Zero)
-                    Callback<ConnectionLostCallback>(session.OnConnectionLost, session, reason);
+                Callback<ConnectionLostCallback>(session.OnConnectionLost, session, reason);
             }
         }
     }
