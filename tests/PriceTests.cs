@@ -61,6 +61,10 @@ public class PriceTests
             control.DownButton();
             Assert.Equal(0, control.ValueInTicks);
             Assert.Equal(control.Minimum.ToString(), control.Text);
+            control.PriceFormatCode = enumPriceFormatCode.DECIMAL;
+            control.UpButton();
+            control.UpButton();
+            Assert.Equal(0.03m, control.Value);
         }
     }
 

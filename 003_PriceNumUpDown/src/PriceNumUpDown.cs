@@ -154,17 +154,19 @@ namespace PriceNumUpDown
 
         #region PriceNumUpDown Buttons
         /// <summary>
-        /// The base button logic is not called. The tick count moves instead of Increment, and only
-        /// Text is rewritten from it.
+        /// In DECIMAL format or with no converter the base button logic runs. Otherwise the tick
+        /// count moves instead of Increment, and only Text is rewritten from it.
         /// </summary>
         public override void DownButton()
         {
+            if (_priceConverter == null || _PriceFormatCode == enumPriceFormatCode.DECIMAL) { base.DownButton(); return; }
             UpDateRawPrice(TickDirection.DownTick);
             Text = ConvertTicksToDecimal();
         }
 
         public override void UpButton()
         {
+            if (_priceConverter == null || _PriceFormatCode == enumPriceFormatCode.DECIMAL) { base.UpButton(); return; }
             UpDateRawPrice(TickDirection.UpTick);
             Text = ConvertTicksToDecimal();
         }
