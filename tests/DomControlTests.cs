@@ -51,6 +51,8 @@ public class DomControlTests
         Assert.Equal("", Text(10, 5));
         Assert.Equal(Color.LightBlue, Background(9));
         Assert.Equal(Color.White, Background(10));
+        dom.PriceUpdate(Update(enumPriceType.eMarketPrice, 1100, 1));
+        Assert.Equal(Color.LightBlue, Background(9));
     }
 
     [Fact]
@@ -69,6 +71,14 @@ public class DomControlTests
         next.SetAsk(0, 1001, 3);
         dom.PriceUpdate(next);
         Assert.Equal(new[] { "4", "", "3", "" }, new[] { Text(11, 2), Text(12, 2), Text(9, 4), Text(8, 4) });
+
+        // The best bid lies above the ladder; the deeper level shown must still be cleared later.
+        var outside = Update(enumPriceType.eDepthPrice, 1000);
+        outside.SetBid(0, 1015, 1);
+        outside.SetBid(1, 1008, 2);
+        dom.PriceUpdate(outside);
+        dom.PriceUpdate(Update(enumPriceType.eDepthPrice, 1000));
+        Assert.Equal("", Text(2, 2));
     }
 
     [Fact]

@@ -230,6 +230,11 @@ namespace Transact.Controls.DomControl
                 DisplayBids(priceInfo);
                 DisplayAsks(priceInfo);
             }
+            else if (displayrow < 1 || displayrow > _maxPriceRows)
+            {
+                // Trades outside the built ladder are skipped.
+                return;
+            }
             else
             {
                 // Volume accumulates while trades stay at the same price row. It restarts from the
@@ -264,9 +269,10 @@ namespace Transact.Controls.DomControl
                 grdDOM[displayrow, 5].Value = last_price_text;
             }
 
-            // This is set on every update, including depth updates, so the last-trade row is kept
-            // highlighted after bids and asks are redrawn.
-            _lastPriceRow = displayrow;
+            // This is set on every update whose price lies in the ladder, including depth updates,
+            // so the last-trade row is kept highlighted after bids and asks are redrawn.
+            if (displayrow >= 1 && displayrow <= _maxPriceRows)
+                _lastPriceRow = displayrow;
 
             if (_lastPriceRow != 0)
                 for (int i = 0; i <= 5; i++)
@@ -295,6 +301,7 @@ namespace Transact.Controls.DomControl
             {
                 for (row = _firstBidRow; row <= _lastBidRow; row++)
                     grdDOM[row, 2].Value = "";
+                _lastBidRow = 0;
             }
 
             for (short i = 0; i < priceInfo.MaxDepth; i++)
@@ -309,9 +316,9 @@ namespace Transact.Controls.DomControl
                 row = GetRowOffset(price);
                 if (row > _maxPriceRows || row <= 0)
                     break;
-                // Level 0 is the best bid, so its row starts the range that the next update
-                // clears.
-                if (i == 0)
+                // The first drawn level is the best shown bid, so its row starts the range that
+                // the next update clears.
+                if (_lastBidRow == 0)
                     _firstBidRow = row;
                 _lastBidRow = row;
                 grdDOM[row, 2].Value = qty;
@@ -335,6 +342,7 @@ namespace Transact.Controls.DomControl
             {
                 for (row = _firstAskRow; row >= _lastAskRow; row--)
                     grdDOM[row, 4].Value = "";
+                _lastAskRow = 0;
             }
 
             for (short i = 0; i < priceInfo.MaxDepth; i++)
@@ -347,9 +355,9 @@ namespace Transact.Controls.DomControl
                 row = GetRowOffset(price);
                 if (row > _maxPriceRows || row <= 0)
                     break;
-                // Level 0 is the best ask, so its row starts the range that the next update
-                // clears.
-                if (i == 0)
+                // The first drawn level is the best shown ask, so its row starts the range that
+                // the next update clears.
+                if (_lastAskRow == 0)
                     _firstAskRow = row;
                 _lastAskRow = row;
                 if (_lastPriceRow == row)
