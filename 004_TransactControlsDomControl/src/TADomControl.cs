@@ -165,11 +165,11 @@ namespace Transact.Controls.DomControl
             {                
                 index = end - i;
                 grdDOM.Rows.Insert(i);
-                grdDOM[i, 0] = new SourceGrid.Cells.Cell();
-                grdDOM[i, 1] = new SourceGrid.Cells.Cell();
-                grdDOM[i, 2] = new SourceGrid.Cells.Cell();
-                grdDOM[i, 2].AddController(bidCellClickEvent);
-                grdDOM[i, 2].View.TextAlignment = DevAge.Drawing.ContentAlignment.MiddleRight;
+                grdDOM[i, (int)enmGridColumns.Limit] = new SourceGrid.Cells.Cell();
+                grdDOM[i, (int)enmGridColumns.Stop] = new SourceGrid.Cells.Cell();
+                grdDOM[i, (int)enmGridColumns.Bids] = new SourceGrid.Cells.Cell();
+                grdDOM[i, (int)enmGridColumns.Bids].AddController(bidCellClickEvent);
+                grdDOM[i, (int)enmGridColumns.Bids].View.TextAlignment = DevAge.Drawing.ContentAlignment.MiddleRight;
 
    
                 string price_format;
@@ -188,13 +188,13 @@ namespace Transact.Controls.DomControl
                     price_format = String.Format("{0}{1}", price_format, "}");
                 }
                 string formatted_price = String.Format(new DoubleFormatter(), price_format, display_price);                
-                grdDOM[i, 3] = new SourceGrid.Cells.Cell(formatted_price);
+                grdDOM[i, (int)enmGridColumns.Price] = new SourceGrid.Cells.Cell(formatted_price);
 
-                grdDOM[i, 4] = new SourceGrid.Cells.Cell();
-                grdDOM[i, 4].AddController(askCellClickEvent);
-                grdDOM[i, 4].View.TextAlignment = DevAge.Drawing.ContentAlignment.MiddleRight;
+                grdDOM[i, (int)enmGridColumns.Asks] = new SourceGrid.Cells.Cell();
+                grdDOM[i, (int)enmGridColumns.Asks].AddController(askCellClickEvent);
+                grdDOM[i, (int)enmGridColumns.Asks].View.TextAlignment = DevAge.Drawing.ContentAlignment.MiddleRight;
 
-                grdDOM[i, 5] = new SourceGrid.Cells.Cell();  
+                grdDOM[i, (int)enmGridColumns.Last] = new SourceGrid.Cells.Cell();  
             }
 
             _isGridInit = true;
@@ -246,12 +246,12 @@ namespace Transact.Controls.DomControl
                     // header.
                     if (_lastPriceRow != 0)
                     {
-                        for (int i = 0; i < 6; i++)
+                        for (int i = 0; i < grdDOM.ColumnsCount; i++)
                         {
                             grdDOM[_lastPriceRow, i].View = _normalPriceView;
                         }
 
-                        grdDOM[_lastPriceRow, 5].Value = "";
+                        grdDOM[_lastPriceRow, (int)enmGridColumns.Last].Value = "";
                     }
                     _lastPriceQty = priceInfo.LastSize;
                 }
@@ -266,7 +266,7 @@ namespace Transact.Controls.DomControl
 
 
 
-                grdDOM[displayrow, 5].Value = last_price_text;
+                grdDOM[displayrow, (int)enmGridColumns.Last].Value = last_price_text;
             }
 
             // This is set on every update whose price lies in the ladder, including depth updates,
@@ -275,7 +275,7 @@ namespace Transact.Controls.DomControl
                 _lastPriceRow = displayrow;
 
             if (_lastPriceRow != 0)
-                for (int i = 0; i <= 5; i++)
+                for (int i = 0; i < grdDOM.ColumnsCount; i++)
                 {
                     grdDOM[_lastPriceRow, i].View = _currentPriceView;
                 }
@@ -300,7 +300,7 @@ namespace Transact.Controls.DomControl
             if (_lastBidRow > 0)
             {
                 for (row = _firstBidRow; row <= _lastBidRow; row++)
-                    grdDOM[row, 2].Value = "";
+                    grdDOM[row, (int)enmGridColumns.Bids].Value = "";
                 _lastBidRow = 0;
             }
 
@@ -321,7 +321,7 @@ namespace Transact.Controls.DomControl
                 if (_lastBidRow == 0)
                     _firstBidRow = row;
                 _lastBidRow = row;
-                grdDOM[row, 2].Value = qty;
+                grdDOM[row, (int)enmGridColumns.Bids].Value = qty;
             }
 
             grdDOM.Refresh();
@@ -341,7 +341,7 @@ namespace Transact.Controls.DomControl
             if (_lastAskRow > 0)
             {
                 for (row = _firstAskRow; row >= _lastAskRow; row--)
-                    grdDOM[row, 4].Value = "";
+                    grdDOM[row, (int)enmGridColumns.Asks].Value = "";
                 _lastAskRow = 0;
             }
 
@@ -368,7 +368,7 @@ namespace Transact.Controls.DomControl
                 {
                     _askQtyView.Background = _normalPriceView.Background;
                 }                
-                grdDOM[row, 4].Value = qty;
+                grdDOM[row, (int)enmGridColumns.Asks].Value = qty;
             }
 
             grdDOM.Refresh();
