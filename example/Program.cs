@@ -16,7 +16,7 @@ static class Program
     [STAThread]
     static void Main()
     {
-        // 003 and 004: a form with a depth-of-market ladder fed a few updates, and a price up-down control.
+        // The controls: a form with a depth-of-market ladder fed a few updates, and a price up-down control.
         var form = new Form { Text = "Example", ClientSize = new System.Drawing.Size(480, 658) };
         var dom = new TADomControl { MaxPriceRows = 20, Dock = DockStyle.Left, WireContract = new WireContractWrapper { NumberOfDecimalPlaces = 2 } };
         var upDown = new PriceNumUpDown.PriceNumUpDown { Dock = DockStyle.Top };
@@ -33,7 +33,7 @@ static class Program
         Application.DoEvents();
         Console.WriteLine("Up-down control: " + upDown.Text + " (" + upDown.ValueInTicks + " ticks of 1/64)");
 
-        // 005: log on to the order server (the example plays the broker and opens the account), place one order.
+        // TAOrderAPIWrapper: log on to the order server (the example plays the broker and opens the account), place one order.
         Transact.OrderServerBroker.OpenAccount(1001, new Dictionary<int, string> { { 1, "ESZ6" } });
         using (var api = new OrderAPIWrapper("https://localhost/gatekeeper", "example", "trader", "secret", 1001, enumAPIMode.eDemo))
         {
@@ -44,12 +44,12 @@ static class Program
             Console.WriteLine("Logoff: " + api.Logoff());
         }
 
-        // 001: a logon request encoded and decoded.
+        // Historical2: a logon request encoded and decoded.
         var logon = new ClientMsg { Logon = new UserSession2.Logon { UserName = "trader", Password = "secret", ClientAppId = "example" } };
         var decoded = ClientMsg.Parser.ParseFrom(logon.ToByteArray());
         Console.WriteLine("Decoded: " + JsonFormatter.Default.Format(decoded));
 
-        // 002: the utilities.
+        // DoctorX: the utilities.
         Console.WriteLine("UnixDate: " + UnixDate.ToDate(1700000000) + " = " + UnixDate.ToTimeStamp(UnixDate.ToDate(1700000000)));
         Console.WriteLine("TCP connections: " + ManagedIpHelper.GetExtendedTcpTable(true).Count());
         Console.WriteLine("Hardware ID: " + HID.HardwareID.GetHardwareID(true, true, true, true));
