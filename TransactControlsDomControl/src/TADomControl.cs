@@ -222,6 +222,7 @@ namespace Transact.Controls.DomControl
                 InitGrid(priceInfo);
 
             displayrow = GetRowOffset(priceInfo.LastPrice);
+            bool inLadder = displayrow >= 1 && displayrow <= _maxPriceRows;
 
             // Depth updates only redraw the bid and ask columns. Market (trade) updates move the
             // last-price highlight and its volume text.
@@ -230,7 +231,7 @@ namespace Transact.Controls.DomControl
                 DisplayBids(priceInfo);
                 DisplayAsks(priceInfo);
             }
-            else if (displayrow < 1 || displayrow > _maxPriceRows)
+            else if (!inLadder)
             {
                 // Trades outside the built ladder are skipped.
                 return;
@@ -271,7 +272,7 @@ namespace Transact.Controls.DomControl
 
             // This is set on every update whose price lies in the ladder, including depth updates,
             // so the last-trade row is kept highlighted after bids and asks are redrawn.
-            if (displayrow >= 1 && displayrow <= _maxPriceRows)
+            if (inLadder)
                 _lastPriceRow = displayrow;
 
             if (_lastPriceRow != 0)
