@@ -66,6 +66,13 @@ public class PriceTests
             control.UpButton();
             Assert.Equal(0.03m, control.Value);
         }
+        using (var control = new PriceNumUpDown.PriceNumUpDown())
+        {
+            control.PriceFormatCode = enumPriceFormatCode.HKEX_COMMODITY;
+            control.UpButton();
+            Assert.Equal(11, control.ValueInTicks);
+            Assert.Equal("0.011", control.Text);
+        }
     }
 
     [Fact]

@@ -121,9 +121,10 @@ namespace PriceNumUpDown
                         // 10000.
                         this.Maximum = this.Minimum * 1000000;
                         this.Increment = this.Minimum;
-                        // Setting Value raises ValueChanged, which resyncs _ValueInTicks to one
-                        // tick for the new format.
+                        // Setting Value raises ValueChanged only when the value changes, so the
+                        // tick count is resynced from the new minimum here.
                         this.Value = dMinValue;
+                        ConvertDecimalToTicks();
                     }
                     else
                     {
