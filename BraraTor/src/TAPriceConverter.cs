@@ -62,6 +62,11 @@ namespace BraraTor
 			_isDeleted = false;
 		}
 
+		~TAPriceConverter()
+		{
+			Dispose(false);
+		}
+
 		private unsafe void ReleaseNative()
 		{
 			// The flag lets release run at most once, so Dispose after finalization or a second
